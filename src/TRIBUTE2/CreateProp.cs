@@ -796,10 +796,10 @@ namespace TRIBUTE2
                 }
             }
 
-            // The if has no braces, so the else belongs to the inner empty-text test. An empty
-            // render hash stops the run; otherwise the prop's inst.render is looked up, and a
-            // missing file asks whether to go on.
-            if (input_RenderHash.Visible == true)
+            // The if has no braces, so the else belongs to the inner empty-text test. Only while
+            // the weapon-wheel box enables it, an empty render hash stops the run; otherwise the
+            // prop's inst.render is looked up, and a missing file asks whether to go on.
+            if (input_RenderHash.Enabled == true)
                 if (input_RenderHash.Text == "")
                 {
                     MessageBox.Show(".RENDER Hashcode wasn't supplied, exiting run to avoid errors.");
@@ -825,8 +825,8 @@ namespace TRIBUTE2
                     }
                 }
             // Same shape for the anchors file at ANCHORS\Anchors.sdb under the prop ID; an empty
-            // SDB hash ends the run with nothing written.
-            if (input_SDBHash.Visible == true)
+            // SDB hash in the enabled box ends the run with nothing written.
+            if (input_SDBHash.Enabled == true)
                 if (input_SDBHash.Text == "")
                 {
                     MessageBox.Show(".SDB Hashcode wasn't supplied, exiting run to avoid errors.");
@@ -1063,9 +1063,10 @@ namespace TRIBUTE2
             #region Start
 
             // The relative path resolves against the process's current directory. When it is
-            // absent, the user picks a root file and a temp folder, which are stored in
-            // AppContext, while the later steps write under FileSystem.OutputDLCTempFolder.
-            if (!Directory.Exists(@"Output\DLC25\PC"))
+            // absent and no temp folder was chosen yet, the user picks a root file and a temp
+            // folder, which are stored in AppContext for the rest of the run; the later steps
+            // write under FileSystem.OutputDLCTempFolder, which returns that temp folder.
+            if (AppContext.selectedDLCTempFolder == null && !Directory.Exists(@"Output\DLC25\PC"))
             {
                 DialogResult result33 = MessageBox.Show("Output folder not found. Choose where to export your DLC to:", "Choose export root folder", MessageBoxButtons.OKCancel);
                 if (result33 == DialogResult.OK)
@@ -1441,8 +1442,8 @@ namespace TRIBUTE2
                     }
                 
 
-                // Anchors are copied and edited only when the weapon wheel box is ticked, and the
-                // copy keeps its numeric ID as its name.
+                // Anchors are copied and edited only when the weapon wheel box is ticked; the copy
+                // is named by the SDB box text, the name the edit below reads.
                 if (cb_AddToWeaponWheel.Checked)
                 {
                     new_mcd_id = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\ANCHORS\\Anchors.sdb");
@@ -1457,7 +1458,7 @@ namespace TRIBUTE2
                         }
 
                         //Copy it
-                        File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, true);
+                        File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + input_SDBHash.Text, true);
                     }
                     //does not exist
                     else
@@ -1529,7 +1530,7 @@ namespace TRIBUTE2
             #region Post Create
 
             // This prompt is separate from the checkbox: Yes edits the temp file named by the
-            // wheel render hash text, No deletes it.
+            // wheel render hash text, No deletes it when there is a wheel hash to name it.
             DialogResult result4 = MessageBox.Show("Do you wish to add your prop to the weapon wheel?", "Weapon Wheel Addition?", MessageBoxButtons.YesNo);
 
             if (result4 == DialogResult.Yes)
@@ -1541,7 +1542,7 @@ namespace TRIBUTE2
                 Wheeldata = Wheeldata.Replace("___", input_wheelRenderHash.Text);
                 File.WriteAllText(FileSystem.OutputDLCTempFolder + "\\" + input_wheelRenderHash.Text, Wheeldata);
             }
-            else
+            else if (input_wheelRenderHash.Text != "")
             {
                 File.Delete(FileSystem.OutputDLCTempFolder + "\\" + input_wheelRenderHash.Text);
             }

@@ -34,5 +34,11 @@ namespace TRIBUTE2
         {
             new MergeRosterFiles().ShowDialog();
         }
+
+        // Until PropsMatchEditor, which opens it as "Map New Prop", is in the build.
+        private void btn_CreateProp_Click(object sender, EventArgs e)
+        {
+            new CreateProp().ShowDialog();
+        }
     }
 }
