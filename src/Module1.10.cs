@@ -61,11 +61,6 @@ _Tmp = (*(Offset**)_Val);
 (*(Offset**)_Val)=(*(Offset**)_New_val);
 return _Tmp;
 }
-internal static Offset* ForwardOffset(Offset*_Arg)
-{
-
-return _Arg;
-}
 /// <summary>
 /// allocator is ignored, and the assignment of source into _Ptr is done by bdlu.
 /// </summary>

@@ -5,14 +5,6 @@ using System.Security;
 
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* pointer, ulong size);
-
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* pointer);
-
 	internal unsafe static nlohmann.json_abi_v3_11_3.JsonBase*** PassThroughPointer(nlohmann.json_abi_v3_11_3.JsonBase*** _Arg)
 	{
 		return _Arg;
@@ -62,11 +54,6 @@ internal partial class Module1
 
 	internal unsafe static void delete(void* pointer, void* place, aq.__clr_placement_new_t tag)
 	{
-	}
-
-	internal unsafe static int GetFileStatus(sbyte* _FileName, stat* _Stat)
-	{
-		return _stat64i32(_FileName, (_stat64i32*)_Stat);
 	}
 
 	internal unsafe static flatbuffers.WordSlot74* GetRootObjectValue(CharProfileTable.RootObject* a)
@@ -222,7 +209,7 @@ internal partial class Module1
 
 	internal unsafe static flatbuffers.UIntVectorRef* GetCharProfileUnk24(CharProfileTable.CharProfile* a)
 	{
-		return cfva((flatbuffers.Table*)a, (ushort)44);
+		return (flatbuffers.UIntVectorRef*)cfva((flatbuffers.Table*)a, (ushort)44);
 	}
 
 	internal unsafe static CharProfileTable.Extra4* GetCharProfileUnk25(CharProfileTable.CharProfile* a)
@@ -257,7 +244,7 @@ internal partial class Module1
 
 	internal unsafe static flatbuffers.UIntVectorRef* GetCharProfileCrowdSigns(CharProfileTable.CharProfile* a)
 	{
-		return cfva((flatbuffers.Table*)a, (ushort)58);
+		return (flatbuffers.UIntVectorRef*)cfva((flatbuffers.Table*)a, (ushort)58);
 	}
 
 	internal unsafe static NativeLayouts.StringField* GetCharProfileHometown(CharProfileTable.CharProfile* a, NativeLayouts.StringField* b)
@@ -268,7 +255,7 @@ internal partial class Module1
 
 	internal unsafe static flatbuffers.UIntVectorRef* GetCharProfileSomeVector(CharProfileTable.CharProfile* a)
 	{
-		return cfva((flatbuffers.Table*)a, (ushort)62);
+		return (flatbuffers.UIntVectorRef*)cfva((flatbuffers.Table*)a, (ushort)62);
 	}
 
 	internal unsafe static CharProfileTable.Attribute* GetCharProfileAttributes(CharProfileTable.CharProfile* a)
@@ -283,7 +270,7 @@ internal partial class Module1
 
 	internal unsafe static flatbuffers.ByteVectorRef* GetCharProfileUnk35(CharProfileTable.CharProfile* a)
 	{
-		return cfvc((flatbuffers.Table*)a, (ushort)68);
+		return (flatbuffers.ByteVectorRef*)cfvc((flatbuffers.Table*)a, (ushort)68);
 	}
 
 	internal unsafe static CharProfileTable.Traits* GetCharProfilePersonalityTraits(CharProfileTable.CharProfile* a)
@@ -711,7 +698,7 @@ internal partial class Module1
 
 	internal unsafe static flatbuffers.ByteVectorRef* GetExtra5Unc1(CharProfileTable.Extra5* a)
 	{
-		return cfvc((flatbuffers.Table*)a, (ushort)4);
+		return (flatbuffers.ByteVectorRef*)cfvc((flatbuffers.Table*)a, (ushort)4);
 	}
 
 	internal unsafe static void SetExtra5Unc1(CharProfileTable.Extra5Builder* a, flatbuffers.WordSlot47 unc_1)
@@ -721,7 +708,7 @@ internal partial class Module1
 
 	internal unsafe static flatbuffers.ByteVectorRef* GetAttributeUnc1(CharProfileTable.Attribute* a)
 	{
-		return cfvc((flatbuffers.Table*)a, (ushort)4);
+		return (flatbuffers.ByteVectorRef*)cfvc((flatbuffers.Table*)a, (ushort)4);
 	}
 
 	internal unsafe static void SetAttributeUnc1(CharProfileTable.AttributeBuilder* a, flatbuffers.WordSlot47 unc_1)
@@ -791,7 +778,7 @@ internal partial class Module1
 
 	internal unsafe static flatbuffers.ByteVectorRef* GetTraitsUnc1(CharProfileTable.Traits* a)
 	{
-		return cfvc((flatbuffers.Table*)a, (ushort)4);
+		return (flatbuffers.ByteVectorRef*)cfvc((flatbuffers.Table*)a, (ushort)4);
 	}
 
 	internal unsafe static void SetTraitsUnc1(CharProfileTable.TraitsBuilder* a, flatbuffers.WordSlot47 unc_1)

@@ -52,7 +52,7 @@ internal partial class Module1
     internal unsafe static flatbuffers.FlatRefInt* GetRootRoster(
     PropAssetMap.RootObject* root)
     {
-        return Module1.GetTableField((flatbuffers.Table*)(root), (ushort)(4));
+        return (flatbuffers.FlatRefInt*)Module1.GetTableField((flatbuffers.Table*)(root), (ushort)(4));
     }
 
     internal unsafe static void

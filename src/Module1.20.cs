@@ -11,6 +11,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using NativeLayouts;
+using flatbuffers;
 
 partial class Module1
 {

@@ -26,21 +26,6 @@ using NativeLayouts;
 internal partial class Module1
 {
 	/// <summary>
-	/// Native sized delete: releases p0 and passes p1 as the block size. The Destroy* helpers below
-	/// use it.
-	/// </summary>
-	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	internal unsafe static extern void delete(void* p0, ulong p1);
-
-	/// <summary>
-	/// Native unsized delete overload: releases p0 without a size.
-	/// </summary>
-	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	internal unsafe static extern void delete(void* p0);
-
-	/// <summary>
 	/// Copies the 8-byte pointer held at value into the slot. The source keeps its pointer, so both
 	/// places then refer to the same PathsT. Unlike MoveAssignPathsFrom, nothing is zeroed, so only
 	/// one of the two places can be the one that later frees the record.
@@ -1246,7 +1231,7 @@ internal partial class Module1
 	/// Reads the table field at vtable offset 4 of the root object; the FlatBuffers accessor
 	/// handles an absent field.
 	/// </summary>
-	internal unsafe static WordSlot77* GetRootObjectTable(RootObject* _this)
+	internal unsafe static WordSlot77* GetRootObjectTable(Cutscene.RootObject* _this)
 	{
 		return GetWordSlot77Field((Table*)_this, 4);
 	}

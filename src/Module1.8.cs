@@ -1,22 +1,6 @@
 internal partial class Module1
 {
 /// <summary>
-/// Sized release entry point whose implementation is native. The Unmanaged and PreserveSig flags
-/// bind the call directly to that implementation, and SuppressUnmanagedCodeSecurity drops the
-/// runtime's permission stack walk on every call.
-/// </summary>
-[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-[System.Security.SuppressUnmanagedCodeSecurity]
-internal extern static unsafe void delete(void* pointer, ulong size);
-
-/// <summary>
-/// Unsized release overload, declared with the same interop flags as the sized one above.
-/// </summary>
-[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged|System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-[System.Security.SuppressUnmanagedCodeSecurity]
-internal extern static unsafe void delete(void* pointer);
-
-/// <summary>
 /// Allocates raw storage for _Count CutsceneData elements of 128 bytes each, without constructing
 /// them; the allocator argument is never read. The bound 144115188075855871 is the largest count
 /// whose 128-byte product still fits in a ulong (144115188075855871 × 128 = 18446744073709551488).
@@ -889,7 +873,7 @@ internal static unsafe void* PlacementNew(ulong size, void* _Where, co.__clr_pla
 /// apartment.
 /// </summary>
 [System.STAThread]
-internal static void main(string[] args)
+internal static void Main(string[] args)
 {
     // Both settings must be applied before any window is created, because Windows Forms rejects
     // SetCompatibleTextRenderingDefault once a window exists.

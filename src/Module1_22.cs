@@ -157,7 +157,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe flatbuffers.ArenaSlot114Vector* GetArenaDataSlot114(ArenaData.Arena* table)
     {
-        return cfvc((flatbuffers.Table*)table, (ushort)114);
+        return (flatbuffers.ArenaSlot114Vector*)cfvc((flatbuffers.Table*)table, (ushort)114);
     }
 
     /// <summary>
@@ -165,7 +165,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe flatbuffers.ArenaSlot120Vector* GetArenaDataSlot120(ArenaData.Arena* table)
     {
-        return cfva((flatbuffers.Table*)table, (ushort)120);
+        return (flatbuffers.ArenaSlot120Vector*)cfva((flatbuffers.Table*)table, (ushort)120);
     }
 
     /// <summary>
@@ -923,35 +923,6 @@ internal partial class Module1
     internal static unsafe Match.RootObject* ParseMatchRoot(void* buf)
     {
         return bimk(buf);
-    }
-
-    /// <summary>
-    /// All three Copy*Parameters methods reinterpret both pointers as ValueTable and call cftr with
-    /// dest first and source second. Swapping the arguments reverses the copy. dest is returned for
-    /// chaining.
-    /// </summary>
-    internal static unsafe Extra5Parameters* CopyExtra5Parameters(Extra5Parameters* dest, Extra5Parameters* source)
-    {
-        cftr((NativeLayouts.ValueTable*)dest, (NativeLayouts.ValueTable*)source);
-        return dest;
-    }
-
-    /// <summary>
-    /// Same cftr call as CopyExtra5Parameters, applied to AttributeParameters.
-    /// </summary>
-    internal static unsafe AttributeParameters* CopyAttributeParameters(AttributeParameters* dest, AttributeParameters* source)
-    {
-        cftr((NativeLayouts.ValueTable*)dest, (NativeLayouts.ValueTable*)source);
-        return dest;
-    }
-
-    /// <summary>
-    /// Same cftr call as CopyExtra5Parameters, applied to TraitsParameters.
-    /// </summary>
-    internal static unsafe TraitsParameters* CopyTraitsParameters(TraitsParameters* dest, TraitsParameters* source)
-    {
-        cftr((NativeLayouts.ValueTable*)dest, (NativeLayouts.ValueTable*)source);
-        return dest;
     }
 
     /// <summary>

@@ -536,7 +536,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Def.Arena* GetArenaRoot2(void* buffer)
     {
-        return GetArenaRoot(buffer);
+        return (Def.Arena*)GetArenaRoot(buffer);
     }
 
     internal static unsafe void ResetVariablesUnion(Pre.VariablesUnion* union)
@@ -1031,12 +1031,12 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Pre.MOVE* GetSpotLightMoveA(Pre.Spot_Light_1* spotLight)
     {
-        return GetMoveField((flatbuffers.Table*)spotLight, 24);
+        return (Pre.MOVE*)GetMoveField((flatbuffers.Table*)spotLight, 24);
     }
 
     internal static unsafe Pre.MOVE* GetSpotLightMoveB(Pre.Spot_Light_1* spotLight)
     {
-        return GetMoveField((flatbuffers.Table*)spotLight, 26);
+        return (Pre.MOVE*)GetMoveField((flatbuffers.Table*)spotLight, 26);
     }
 
     internal static unsafe Pre.EMPTY* GetSpotLightEmpty(Pre.Spot_Light_1* spotLight)
@@ -1046,12 +1046,12 @@ internal partial class Module1
 
     internal static unsafe Pre.Follow* GetMoveFollowA(Pre.MOVE* move)
     {
-        return GetFollowField((flatbuffers.Table*)move, 4);
+        return (Pre.Follow*)GetFollowField((flatbuffers.Table*)move, 4);
     }
 
     internal static unsafe Pre.Follow* GetMoveFollowB(Pre.MOVE* move)
     {
-        return GetFollowField((flatbuffers.Table*)move, 6);
+        return (Pre.Follow*)GetFollowField((flatbuffers.Table*)move, 6);
     }
 
     /// <summary>
@@ -1077,7 +1077,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe Pre.VFX* GetLaserVfx(Pre.Laser* laser)
     {
-        return GetVfxField((flatbuffers.Table*)laser, 4);
+        return (Pre.VFX*)GetVfxField((flatbuffers.Table*)laser, 4);
     }
 
     internal static unsafe flatbuffers.RawTable* GetVfxData(Pre.VFX* vfx)
