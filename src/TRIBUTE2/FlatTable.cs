@@ -9,10 +9,11 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Google.FlatBuffers;
 
 namespace TRIBUTE2
 {
+    using Google.FlatBuffers;   // inside the namespace: Module1's stand-ins declare a global FlatBufferBuilder
+
     public enum FbKind { U8, Bool, U16, I16, U32, I32, U64, F32, String, Table, VecU8, VecU16, VecU32, VecU64, VecString, VecTable }
 
     public sealed class FbField
