@@ -2,11 +2,17 @@
  * Builds the prop asset mapping dialog: it lays out the search box, the mapping list, the ID and
  * hash fields and the action buttons, and wires their Click and TextChanged events to handlers of
  * this partial class. The constructor hides the export and import controls when Module1.jaa is
- * true. Disposal frees the components container first, then the base form.
+ * true. Disposal frees the components container first, then the base form. The handlers load,
+ * search, edit, save and remove the mappings of the PropAssetMap file, export the selected one to
+ * an Arena Props file and import the mappings of such a file.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -499,6 +505,212 @@ namespace TRIBUTE2
         {
             MessageBox.Show("These two buttons allow you to export the selected prop mapping to an arena props file, and also to load all arena props from a file.\nThe files must be in your Tribute folder in the new Arena Props folder, and you just enter the filename without extension nor path nor quotes in the filename field here, before using the buttons. You do not need to write the path.\nIf Tribute detects you already have props mapped with the IDs of those you want to import, those will be skipped.", "Filename Info!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Loads the prop asset map (asked for once a run) and lists it below a header row, so list
+        /// row n+1 shows mapping n.
+        /// </summary>
+        private void btn_LoadMusicList_Click(object sender, EventArgs e)
+        {
+            if (TableStore.Open(PropSchemas.PropAssetMap, "Open the prop asset map (PropAssetMap)") == null)
+            {
+                loggerBox.Text = "No prop asset map chosen.";
+                return;
+            }
+            ShowMappings();
+            loggerBox.Text = "Prop asset maps loaded.";
+        }
+
+        /// <summary>
+        /// Selects the first row that contains the query, ignoring case; an empty query selects the
+        /// header row, and no match keeps the selection.
+        /// </summary>
+        private void input_searchBox_TextChanged(object sender, EventArgs e)
+        {
+            string searchQuery = input_searchBox.Text;
+            if (searchQuery == "" && list_propsAssetMappings.Items.Count > 0) { list_propsAssetMappings.SelectedIndex = 0; }
+            var _qres = list_propsAssetMappings.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = list_propsAssetMappings.Items.IndexOf(_qres.FirstOrDefault());
+            if (itemToFollow >= 0) { list_propsAssetMappings.SelectedIndex = itemToFollow; }
+        }
+
+        private void btn_EditSelected_Click(object sender, EventArgs e)
+        {
+            FbNode asset = SelectedMapping();
+            if (asset == null)
+            {
+                return;
+            }
+            input_NewPropID.Text = asset.Get<uint>("prop_id").ToString();
+            input_animSet.Text = asset.Get<byte>("anim_set").ToString();
+            input_NameStr.Text = asset.Get<string>("prop_name");
+            input_state.Text = asset.Get<byte>("state").ToString();
+            TextBox[] boxes = HashBoxes();
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                boxes[i].Text = asset.Get<ulong>(HashFields[i]).ToString("X");
+            }
+        }
+
+        /// <summary>
+        /// Every box is parsed before anything is assigned (hashes as hex, blank meaning none), so a
+        /// bad value leaves the mapping as it was.
+        /// </summary>
+        private void btn_SaveChanges_Click(object sender, EventArgs e)
+        {
+            FbNode asset = SelectedMapping();
+            if (asset == null)
+            {
+                return;
+            }
+            uint propId;
+            byte animSet, state;
+            if (!uint.TryParse(input_NewPropID.Text, out propId) || !byte.TryParse(input_animSet.Text, out animSet) || !byte.TryParse(input_state.Text, out state))
+            {
+                loggerBox.Text = "Prop ID must be a whole number; Anim Set and State whole numbers up to 255.";
+                return;
+            }
+            TextBox[] boxes = HashBoxes();
+            var hashes = new ulong[boxes.Length];
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                string text = boxes[i].Text.Trim();
+                if (text != "" && !ulong.TryParse(text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hashes[i]))
+                {
+                    loggerBox.Text = "Each hash must be hexadecimal (or blank for none).";
+                    return;
+                }
+            }
+            asset["prop_id"] = propId;
+            asset["anim_set"] = animSet;
+            asset["prop_name"] = input_NameStr.Text;
+            asset["state"] = state;
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                asset[HashFields[i]] = hashes[i];
+            }
+            TableStore.Save(PropSchemas.PropAssetMap);
+            ShowMappings();
+            loggerBox.Text = "Prop " + propId + " saved.";
+        }
+
+        private void btn_removeSelected_Click(object sender, EventArgs e)
+        {
+            FbNode asset = SelectedMapping();
+            if (asset == null)
+            {
+                return;
+            }
+            DialogResult result = MessageBox.Show(
+                        $"Are you sure you want to remove \"{list_propsAssetMappings.SelectedItem}\" ?\nThis action can not be undone.",
+                        "Remove prop mapping",
+                        MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Warning
+                    );
+            if (result == DialogResult.Yes)
+            {
+                TableStore.Get(PropSchemas.PropAssetMap).Tables("roster").Remove(asset);
+                TableStore.Save(PropSchemas.PropAssetMap);
+                ShowMappings();
+                loggerBox.Text = "Prop mapping removed.";
+            }
+        }
+
+        /// <summary>
+        /// Adds the selected mapping to Arena Props\NAME.json (NAME typed in Filename), so one
+        /// arena props file can collect several mappings.
+        /// </summary>
+        private void btnExportSelected_Click(object sender, EventArgs e)
+        {
+            FbNode asset = SelectedMapping();
+            string path = ArenaPropsPath();
+            if (asset == null || path == null)
+            {
+                return;
+            }
+            List<FbNode> mappings = File.Exists(path) ? PropFiles.ReadProfile(path, PropSchemas.PropAsset) : new List<FbNode>();
+            mappings.Add(asset);
+            PropFiles.WriteProfile(path, mappings);
+            loggerBox.Text = "Prop " + asset.Get<uint>("prop_id") + " exported to " + path;
+        }
+
+        /// <summary>
+        /// Adds every mapping of Arena Props\NAME.json whose prop ID is not mapped yet; the others
+        /// are skipped, as the help text says.
+        /// </summary>
+        private void btn_importArenaProps_Click(object sender, EventArgs e)
+        {
+            FbNode map = TableStore.Get(PropSchemas.PropAssetMap);
+            string path = ArenaPropsPath();
+            if (map == null)
+            {
+                loggerBox.Text = "Load the asset maps first.";
+                return;
+            }
+            if (path == null)
+            {
+                return;
+            }
+            if (!File.Exists(path))
+            {
+                loggerBox.Text = "No arena props file " + path;
+                return;
+            }
+            List<FbNode> roster = map.Tables("roster");
+            int added = 0, skipped = 0;
+            foreach (FbNode asset in PropFiles.ReadProfile(path, PropSchemas.PropAsset))
+            {
+                if (roster.Any(a => a.Get<uint>("prop_id") == asset.Get<uint>("prop_id")))
+                {
+                    skipped++;
+                    continue;
+                }
+                roster.Add(asset);
+                added++;
+            }
+            TableStore.Save(PropSchemas.PropAssetMap);
+            ShowMappings();
+            loggerBox.Text = added + " prop mappings imported, " + skipped + " skipped (prop ID already mapped).";
+        }
+
+        // The table's hash fields, in the order of HashBoxes.
+        private static readonly string[] HashFields = { "mcd", "mtls", "config", "ycl", "textures", "havok", "sdb", "render", "weapon_wheel" };
+
+        private TextBox[] HashBoxes()
+        {
+            return new[] { input_MDLHash, input_MTLSHash, input_ConfigJSFBHash, input_YCL, input_texturesHash, input_HavokHash, input_SDB, input_RenderHash, input_WeaponWheelHash };
+        }
+
+        private void ShowMappings()
+        {
+            list_propsAssetMappings.Items.Clear();
+            list_propsAssetMappings.Items.Add("[Prop ID  Prop Name]");
+            foreach (FbNode asset in TableStore.Get(PropSchemas.PropAssetMap).Tables("roster"))
+            {
+                list_propsAssetMappings.Items.Add(asset.Get<uint>("prop_id") + "  " + asset.Get<string>("prop_name"));
+            }
+        }
+
+        private FbNode SelectedMapping()
+        {
+            FbNode map = TableStore.Get(PropSchemas.PropAssetMap);
+            if (map == null || list_propsAssetMappings.SelectedIndex < 1)
+            {
+                loggerBox.Text = "Load the asset maps and select a mapping first.";
+                return null;
+            }
+            return map.Tables("roster")[list_propsAssetMappings.SelectedIndex - 1];
+        }
+
+        private string ArenaPropsPath()
+        {
+            if (input_fileName.Text.Trim() == "")
+            {
+                loggerBox.Text = "Type the arena props file name in Filename first.";
+                return null;
+            }
+            return PropFiles.ProfilePath("Arena Props", input_fileName.Text.Trim());
         }
 
 		[HandleProcessCorruptedStateExceptions]

@@ -4,11 +4,14 @@
  * true, it then hides the nine lbl labels, the seven prop text boxes and the edit and save
  * buttons. Toggling the arena checkbox switches input between the match-type combo and the arena
  * definition and name boxes. Disposal releases the components container before the base form.
+ * The handlers load, edit, save and remove the props in the PROP25 file of a match type or arena,
+ * and export and import them as a props profile.
  */
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Runtime.ExceptionServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -517,6 +520,179 @@ namespace TRIBUTE2
                 cb_MatchType.ResetText();
             }
         }
+
+        private void btn_Open_ArenaDef_Click(object sender, EventArgs e)
+        {
+            SynoLinTools.Form_OpenHashFile.OpenID(ref input_ArenaDef);
+        }
+
+        /// <summary>
+        /// Loads the PROP25 file of the chosen match type or arena (asked for once a run); the
+        /// other buttons then work on that file until another list is loaded.
+        /// </summary>
+        private void btn_LoadPropList_Click(object sender, EventArgs e)
+        {
+            string target = PropFiles.Target(cb_IsArena, input_ArenaDef, cb_MatchType, loggerBox);
+            if (target == null)
+            {
+                return;
+            }
+            FbSchema schema = PropSchemas.Props(target);
+            if (TableStore.Open(schema, "Open the props file of " + target) == null)
+            {
+                loggerBox.Text = "No props file chosen.";
+                return;
+            }
+            props = schema;
+            ShowProps();
+            loggerBox.Text = "Props of " + target + " loaded.";
+        }
+
+        private void btn_EditSelected_Click(object sender, EventArgs e)
+        {
+            FbNode prop = SelectedProp();
+            if (prop == null)
+            {
+                return;
+            }
+            FbNode location = prop.Get<FbNode>("location") ?? new FbNode(PropSchemas.Matrix);
+            FbNode rotation = prop.Get<FbNode>("rotation") ?? new FbNode(PropSchemas.Matrix);
+            input_PropID.Text = prop.Get<uint>("prop_id").ToString();
+            input_LocationX.Text = location.Get<float>("x").ToString();
+            input_LocationY.Text = location.Get<float>("y").ToString();
+            input_LocationZ.Text = location.Get<float>("z").ToString();
+            input_RotationX.Text = rotation.Get<float>("x").ToString();
+            input_RotationY.Text = rotation.Get<float>("y").ToString();
+            input_RotationZ.Text = rotation.Get<float>("z").ToString();
+            input_State.Text = prop.Get<ushort>("prop_state").ToString();
+        }
+
+        /// <summary>
+        /// Every box is parsed before anything is assigned, so a bad value leaves the prop as it was.
+        /// </summary>
+        private void btn_saveSelectedProp_Click(object sender, EventArgs e)
+        {
+            FbNode prop = SelectedProp();
+            if (prop == null)
+            {
+                return;
+            }
+            uint propId;
+            ushort state;
+            FbNode location = PropFiles.Matrix(input_LocationX, input_LocationY, input_LocationZ);
+            FbNode rotation = PropFiles.Matrix(input_RotationX, input_RotationY, input_RotationZ);
+            if (!uint.TryParse(input_PropID.Text, out propId) || !ushort.TryParse(input_State.Text, out state))
+            {
+                loggerBox.Text = "Prop ID and State ID must be whole numbers.";
+                return;
+            }
+            if (location == null || rotation == null)
+            {
+                loggerBox.Text = "Location and rotation X, Y and Z must be numbers.";
+                return;
+            }
+            prop["prop_id"] = propId;
+            prop["location"] = location;
+            prop["rotation"] = rotation;
+            prop["prop_state"] = state;
+            TableStore.Save(props);
+            ShowProps();
+            loggerBox.Text = "Prop " + propId + " saved.";
+        }
+
+        private void btn_RemoveSelectedProp_Click(object sender, EventArgs e)
+        {
+            FbNode prop = SelectedProp();
+            if (prop == null)
+            {
+                return;
+            }
+            DialogResult result = MessageBox.Show(
+                        $"Are you sure you want to remove \"{list_Props.SelectedItem}\" ?\nThis action can not be undone.",
+                        "Remove prop",
+                        MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Warning
+                    );
+            if (result == DialogResult.Yes)
+            {
+                TableStore.Get(props).Tables("tables").Remove(prop);
+                TableStore.Save(props);
+                ShowProps();
+                loggerBox.Text = "Prop removed.";
+            }
+        }
+
+        /// <summary>Writes every prop of the loaded list to Props Profiles\NAME.json, NAME typed in FILENAME.</summary>
+        private void btn_ExportProfile_Click(object sender, EventArgs e)
+        {
+            string path = ProfilePath();
+            if (path == null)
+            {
+                return;
+            }
+            PropFiles.WriteProfile(path, TableStore.Get(props).Tables("tables"));
+            loggerBox.Text = "Props profile written to " + path;
+        }
+
+        /// <summary>Adds every prop of Props Profiles\NAME.json to the loaded list.</summary>
+        private void btn_ImportProfile_Click(object sender, EventArgs e)
+        {
+            string path = ProfilePath();
+            if (path == null)
+            {
+                return;
+            }
+            if (!File.Exists(path))
+            {
+                loggerBox.Text = "No props profile " + path;
+                return;
+            }
+            List<FbNode> imported = PropFiles.ReadProfile(path, PropSchemas.PropSet);
+            TableStore.Get(props).Tables("tables").AddRange(imported);
+            TableStore.Save(props);
+            ShowProps();
+            loggerBox.Text = imported.Count + " props imported from " + path;
+        }
+
+        // Lists the loaded props below a header row, so list row n+1 shows prop n.
+        private void ShowProps()
+        {
+            list_Props.Items.Clear();
+            list_Props.Items.Add("[Prop ID | Location X, Y, Z | State]");
+            foreach (FbNode prop in TableStore.Get(props).Tables("tables"))
+            {
+                FbNode location = prop.Get<FbNode>("location") ?? new FbNode(PropSchemas.Matrix);
+                list_Props.Items.Add($"{prop.Get<uint>("prop_id")} | {location.Get<float>("x")}, {location.Get<float>("y")}, {location.Get<float>("z")} | {prop.Get<ushort>("prop_state")}");
+            }
+        }
+
+        private FbNode SelectedProp()
+        {
+            if (props == null || list_Props.SelectedIndex < 1)
+            {
+                loggerBox.Text = "Load the prop list and select a prop first.";
+                return null;
+            }
+            return TableStore.Get(props).Tables("tables")[list_Props.SelectedIndex - 1];
+        }
+
+        private string ProfilePath()
+        {
+            if (props == null)
+            {
+                loggerBox.Text = "Load the prop list first.";
+                return null;
+            }
+            if (input_Filename.Text.Trim() == "")
+            {
+                loggerBox.Text = "Type a profile name in the FILENAME box first.";
+                return null;
+            }
+            return PropFiles.ProfilePath("Props Profiles", input_Filename.Text.Trim());
+        }
+
+        /// <summary>The PROP25 file the loaded list came from; null until LOAD PROP LIST.</summary>
+        private FbSchema props;
         /// <summary>
         /// Holds designer components disposed by DisposeComponents; controls added to Controls are
         /// disposed by the base form.

@@ -34,5 +34,10 @@ namespace TRIBUTE2
         {
             new MergeRosterFiles().ShowDialog();
         }
+
+        private void btn_PropsMatchEditor_Click(object sender, EventArgs e)
+        {
+            new PropsMatchEditor().ShowDialog();
+        }
     }
 }
