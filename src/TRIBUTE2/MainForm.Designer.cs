@@ -28,6 +28,7 @@ namespace TRIBUTE2
             this.panel_buttons.Controls.Add(this.btn_LoadGameFolder);
             this.panel_buttons.Controls.Add(this.btn_MergeRosterFiles);
             this.panel_buttons.Controls.Add(this.btn_PropsMatchEditor);
+            this.panel_buttons.BackColor = System.Drawing.SystemColors.Control;
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
