@@ -4,7 +4,9 @@
  * file identifier. A schema lists a table's fields by slot (field n sits at vtable offset 4 + 2n);
  * a node holds one value per slot, null when the file leaves the field out. The writer emits
  * exactly the fields that are present, zeros included, so a read file writes back the same
- * fields. Fields beyond a schema's slots are not kept.
+ * fields. Fields beyond a schema's slots are not kept. A union value is a Table field whose
+ * schema the reader picks from the type tag in the field before it; the writer needs no more,
+ * since each node carries its own schema.
  */
 using System;
 using System.Collections;
@@ -22,6 +24,7 @@ namespace TRIBUTE2
         public readonly FbKind Kind;
         public readonly FbSchema Sub;       // the element schema of a Table or VecTable field
         public readonly bool Inferred;      // the slot's kind comes from the analysis, not from Module1
+        public readonly Func<object, FbSchema> SubOf;  // a union value: the reader picks its schema from the preceding field, the type tag
 
         public FbField(string name, FbKind kind, FbSchema sub = null, bool inferred = false)
         {
@@ -29,6 +32,11 @@ namespace TRIBUTE2
             Kind = kind;
             Sub = sub;
             Inferred = inferred;
+        }
+
+        public FbField(string name, Func<object, FbSchema> subOf) : this(name, FbKind.Table)
+        {
+            SubOf = subOf;
         }
     }
 
@@ -161,9 +169,10 @@ namespace TRIBUTE2
             for (int i = 0; i < schema.Fields.Length; i++)
             {
                 int o = t.__offset(4 + 2 * i);
+                FbField f = schema.Fields[i];
                 if (o != 0)
                 {
-                    node.Values[i] = ReadField(t, o, schema.Fields[i]);
+                    node.Values[i] = ReadField(t, o, f.SubOf == null ? f : new FbField(f.Name, FbKind.Table, f.SubOf(node.Values[i - 1])));
                 }
             }
             return node;
