@@ -4,8 +4,11 @@
  * button raises btn_AddEntry_Click, which reads these controls.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TRIBUTE2
@@ -39,6 +42,90 @@ namespace TRIBUTE2
             {
                 base.Dispose(disposing);
             }
+        }
+
+        /// <summary>
+        /// Checks the inputs, then adds the track to the music list and, with "Add To Soundtrack?"
+        /// ticked, to the soundtrack list: each list is sorted by its uint ID as Module1's
+        /// comparators order it, and each file is written at once. An empty cue point is 0.
+        /// </summary>
+        private void btn_AddEntry_Click(object sender, EventArgs e)
+        {
+            uint musicID;
+            if (!uint.TryParse(input_musicID.Text, out musicID))
+            {
+                loggerBox.Text = "Music ID must be a whole number.";
+                return;
+            }
+            if (input_starName.Text == "" || input_trackTitle.Text == "")
+            {
+                loggerBox.Text = "Star name and track title can not be empty.";
+                return;
+            }
+            float cue = 0f;
+            if (input_CuePoint.Text != "" && !float.TryParse(input_CuePoint.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out cue))
+            {
+                loggerBox.Text = "Cue point must be a number, e.g. 12.5.";
+                return;
+            }
+            int type = cb_type.Items.IndexOf(cb_type.Text);
+            if (type < 0)
+            {
+                loggerBox.Text = "Pick the type from its list.";
+                return;
+            }
+            ulong albumCover = 0;
+            bool soundtrack = cb_AddToSoundtrack.Checked;
+            if (soundtrack && input_artistName.Text == "")
+            {
+                loggerBox.Text = "Artist name can not be empty when adding to the soundtrack.";
+                return;
+            }
+            if (soundtrack && input_albumCoverHashID.Text != "" && !ulong.TryParse(input_albumCoverHashID.Text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out albumCover))
+            {
+                loggerBox.Text = "Album cover hash ID must be up to 16 hex digits.";
+                return;
+            }
+            FbNode music = TableStore.Open(MusicSchemas.MusicList, "Select the music list file");
+            FbNode tracks = soundtrack && music != null ? TableStore.Open(MusicSchemas.Tracks, "Select the soundtrack file") : null;
+            if (music == null || (soundtrack && tracks == null))
+            {
+                return;
+            }
+            List<FbNode> musics = music.Tables("music_list");
+            if (musics.Exists(m => m.Get<uint>("music_id") == musicID) || (soundtrack && tracks.Tables("sound_tracks").Exists(t => t.Get<uint>("sound_id") == musicID)))
+            {
+                loggerBox.Text = $"Music ID {musicID} is already listed.";
+                return;
+            }
+            FbNode entry = new FbNode(MusicSchemas.Musics);
+            entry["music_id"] = musicID;
+            entry["superstar_name"] = input_starName.Text;
+            entry["music_name"] = input_trackTitle.Text;
+            entry["unk_5"] = type;
+            entry["music_cue"] = cue;
+            AddSorted(musics, entry, "music_id");
+            TableStore.Save(MusicSchemas.MusicList);
+            if (soundtrack)
+            {
+                FbNode sound = new FbNode(MusicSchemas.Sounds);
+                sound["sound_id"] = musicID;
+                sound["album_name"] = input_artistName.Text;
+                sound["soundtrack_name"] = input_trackTitle.Text;
+                sound["album_cover"] = albumCover;
+                AddSorted(tracks.Tables("sound_tracks"), sound, "sound_id");
+                TableStore.Save(MusicSchemas.Tracks);
+            }
+            loggerBox.Text = $"Added music track {musicID}" + (soundtrack ? " and its soundtrack entry." : ".");
+        }
+
+        // Adds the entry, then orders the list by its ID compared unsigned, keeping equal IDs in order.
+        private static void AddSorted(List<FbNode> list, FbNode entry, string id)
+        {
+            list.Add(entry);
+            List<FbNode> sorted = list.OrderBy(n => n.Get<uint>(id)).ToList();
+            list.Clear();
+            list.AddRange(sorted);
         }
 
         /// <summary>

@@ -537,5 +537,63 @@ namespace TRIBUTE2
             }
             toolTip4.SetToolTip(tb_startingXP, Convert.ToString(startingXP));
         }
+
+        /// <summary>
+        /// Checks the inputs, then adds one GM entry with the sliders' values to the MyGM file and
+        /// writes it at once. Starting XP is stored as the 5 or 10 its tooltip shows; the hometown
+        /// is a string database ID, empty meaning 0.
+        /// </summary>
+        private void btn_AddToMyGM_Click(object sender, EventArgs e)
+        {
+            ushort wrestlerID;
+            if (!ushort.TryParse(input_wrestlerID.Text, out wrestlerID))
+            {
+                loggerBox.Text = "Wrestler ID must be a whole number from 0 to 65535.";
+                return;
+            }
+            int status = cb_status.Items.IndexOf(cb_status.Text);
+            int role = cb_Role.Items.IndexOf(cb_Role.Text);
+            int fightClass = cb_FighterClass.Items.IndexOf(cb_FighterClass.Text);
+            if (status < 0 || role < 0 || fightClass < 0)
+            {
+                loggerBox.Text = "Pick the status, role and fighter class from their lists.";
+                return;
+            }
+            uint hometown = 0;
+            if (input_hometown.Text != "" && !uint.TryParse(input_hometown.Text, out hometown))
+            {
+                loggerBox.Text = "Hometown must be a string database ID (a whole number).";
+                return;
+            }
+            FbNode mygm = TableStore.Open(MusicSchemas.MYGM, "Select the MyGM file");
+            if (mygm == null)
+            {
+                return;
+            }
+            if (mygm.Tables("stars").Exists(g => g.Get<ushort>("wrestler_id") == wrestlerID))
+            {
+                loggerBox.Text = $"Wrestler ID {wrestlerID} is already in MyGM.";
+                return;
+            }
+            FbNode gm = new FbNode(MusicSchemas.GM);
+            gm["wrestler_id"] = wrestlerID;
+            gm["nick_name"] = input_nickname.Text;
+            gm["first_name"] = input_firstName.Text;
+            gm["middle_name"] = input_middlename.Text;
+            gm["last_name"] = input_lastname.Text;
+            gm["status"] = status;
+            gm["starting_xp"] = tb_startingXP.Value == 2 ? 10 : 5;
+            gm["popularity"] = tb_Popularity.Value;
+            gm["fight_class"] = fightClass;
+            gm["role"] = role;
+            gm["price_value"] = tb_priceValue.Value;
+            gm["gender"] = cb_IsFemale.Checked ? 1 : 0;
+            gm["location_sdb"] = hometown;
+            gm["promo_skill"] = tb_PromoSkill.Value;
+            gm["team_name"] = input_teamname.Text;
+            mygm.Tables("stars").Add(gm);
+            TableStore.Save(MusicSchemas.MYGM);
+            loggerBox.Text = $"Added wrestler {wrestlerID} to MyGM.";
+        }
     }
 }

@@ -18,6 +18,8 @@ namespace TRIBUTE2
             this.panel_buttons = new System.Windows.Forms.FlowLayoutPanel();
             this.btn_LoadGameFolder = new System.Windows.Forms.Button();
             this.btn_MergeRosterFiles = new System.Windows.Forms.Button();
+            this.btn_AddMusic = new System.Windows.Forms.Button();
+            this.btn_AddToMyGM = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -26,6 +28,8 @@ namespace TRIBUTE2
             // 
             this.panel_buttons.Controls.Add(this.btn_LoadGameFolder);
             this.panel_buttons.Controls.Add(this.btn_MergeRosterFiles);
+            this.panel_buttons.Controls.Add(this.btn_AddMusic);
+            this.panel_buttons.Controls.Add(this.btn_AddToMyGM);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -49,6 +53,24 @@ namespace TRIBUTE2
             this.btn_MergeRosterFiles.Text = "MERGE UPDATE FILES";
             this.btn_MergeRosterFiles.UseVisualStyleBackColor = true;
             this.btn_MergeRosterFiles.Click += new System.EventHandler(this.btn_MergeRosterFiles_Click);
+            // 
+            // btn_AddMusic
+            // 
+            this.btn_AddMusic.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_AddMusic.Name = "btn_AddMusic";
+            this.btn_AddMusic.Size = new System.Drawing.Size(250, 39);
+            this.btn_AddMusic.Text = "ADD MUSIC TRACK";
+            this.btn_AddMusic.UseVisualStyleBackColor = true;
+            this.btn_AddMusic.Click += new System.EventHandler(this.btn_AddMusic_Click);
+            // 
+            // btn_AddToMyGM
+            // 
+            this.btn_AddToMyGM.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_AddToMyGM.Name = "btn_AddToMyGM";
+            this.btn_AddToMyGM.Size = new System.Drawing.Size(250, 39);
+            this.btn_AddToMyGM.Text = "ADD TO MYGM";
+            this.btn_AddToMyGM.UseVisualStyleBackColor = true;
+            this.btn_AddToMyGM.Click += new System.EventHandler(this.btn_AddToMyGM_Click);
             // 
             // loggerBox
             // 
@@ -79,6 +101,8 @@ namespace TRIBUTE2
         private System.Windows.Forms.FlowLayoutPanel panel_buttons;
         private System.Windows.Forms.Button btn_LoadGameFolder;
         private System.Windows.Forms.Button btn_MergeRosterFiles;
+        private System.Windows.Forms.Button btn_AddMusic;
+        private System.Windows.Forms.Button btn_AddToMyGM;
         private System.Windows.Forms.Label loggerBox;
     }
 }

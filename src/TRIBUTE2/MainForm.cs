@@ -34,5 +34,15 @@ namespace TRIBUTE2
         {
             new MergeRosterFiles().ShowDialog();
         }
+
+        private void btn_AddMusic_Click(object sender, EventArgs e)
+        {
+            new AddMusic().ShowDialog();
+        }
+
+        private void btn_AddToMyGM_Click(object sender, EventArgs e)
+        {
+            new AddToMyGM().ShowDialog();
+        }
     }
 }
