@@ -5,7 +5,9 @@
  */
 using System.Drawing.Drawing2D;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -44,6 +46,194 @@ namespace TRIBUTE2
         {
             // Every control field stays null until this call creates it and wires its events.
             InitializeComponent();
+        }
+
+        // The kind of file the list shows: the cast (Cutscene) or fallback (Cutscenereg) table,
+        // null before either is loaded.
+        private FbSchema loadedKind;
+
+        private void btn_LoadCharMaps_Click(object sender, EventArgs e)
+        {
+            LoadKind(CutsceneSchemas.Cutscene, "Select the cast data file");
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            LoadKind(CutsceneSchemas.Cutscenereg, "Select the fallback data file");
+        }
+
+        /// <summary>
+        /// Lists the kind's entries, one line each, and shows its kind, path and count in the info
+        /// box. The file is asked for the first time only; later loads list the one kept.
+        /// </summary>
+        private void LoadKind(FbSchema kind, string title)
+        {
+            if (TableStore.Open(kind, title) == null)
+            {
+                return;
+            }
+            loadedKind = kind;
+            list_profiles.Items.Clear();
+            foreach (FbNode entry in Entries())
+            {
+                list_profiles.Items.Add(Describe(entry));
+            }
+            string name = kind == CutsceneSchemas.Cutscene ? "CAST DATA" : "FALLBACK DATA";
+            output_selectedFileDisplay.Text = $"{name}: {TableStore.PathOf(kind)} ({Entries().Count} entries)";
+        }
+
+        private List<FbNode> Entries()
+        {
+            return TableStore.Get(loadedKind).Tables(loadedKind == CutsceneSchemas.Cutscene ? "cutscenedata_list" : "data");
+        }
+
+        private static string Describe(FbNode entry)
+        {
+            if (entry.Schema == CutsceneSchemas.CutsceneData)
+            {
+                var wrestlers = entry["wrestler_list"] as List<FbNode> ?? new List<FbNode>();
+                return $"Anim {entry.Get<uint>("anim_id")} - wrestlers {string.Join(", ", wrestlers.Select(w => w.Get<ushort>("wrestler_id")))}";
+            }
+            var ids = entry["unk_2"] as List<ushort> ?? new List<ushort>();
+            return $"Cutscene {entry.Get<uint>("cutscene_id")} - wrestlers {string.Join(", ", ids)}";
+        }
+
+        /// <summary>
+        /// Selects the first item whose text contains the query, ignoring case, as EditNameplates'
+        /// search does; with no match the selection is kept.
+        /// </summary>
+        private void input_searchBox_TextChanged(object sender, EventArgs e)
+        {
+            string searchQuery = input_searchBox.Text;
+            if (searchQuery == "" && list_profiles.Items.Count > 0) { list_profiles.SelectedIndex = 0; }
+            var _qres = list_profiles.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = list_profiles.Items.IndexOf(_qres.FirstOrDefault());
+            if (itemToFollow >= 0) { list_profiles.SelectedIndex = itemToFollow; }
+        }
+
+        /// <summary>
+        /// Asks for confirmation, then removes the selected entry from the loaded kind's file and
+        /// writes it at once.
+        /// </summary>
+        private void btn_removeSelected_Click(object sender, EventArgs e)
+        {
+            if (loadedKind == null || list_profiles.SelectedIndex < 0)
+            {
+                loggerBox.Text = "Load cast or fallback data and select an entry to remove.";
+                return;
+            }
+            int index = list_profiles.SelectedIndex;
+            string item = list_profiles.SelectedItem.ToString();
+            DialogResult result = MessageBox.Show(
+                        $"Are you sure you want to remove \"{item}\" ?\nThis action can not be undone.",
+                        "Remove entry",
+                        MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Warning
+                    );
+            if (result == DialogResult.Yes)
+            {
+                Entries().RemoveAt(index);
+                TableStore.Save(loadedKind);
+                LoadKind(loadedKind, null);
+                loggerBox.Text = $"Removed {item}.";
+            }
+        }
+
+        /// <summary>
+        /// Adds a cutscene entry to the cast file: the anim ID, each filled wrestler with its box's
+        /// position (0-3) and, for wrestlers 1 and 2, the manager flag (unk_4), and the two title
+        /// flags in the UnkTabl1 bytes unk_1 (single) and unk3 (tag).
+        /// </summary>
+        private void btn_CreateEntrance_Click(object sender, EventArgs e)
+        {
+            uint animID;
+            ushort?[] wrestlers;
+            if (!ReadIDs(CutsceneSchemas.Cutscene, "cast", out animID, out wrestlers))
+            {
+                return;
+            }
+            FbNode entry = new FbNode(CutsceneSchemas.CutsceneData);
+            entry["anim_id"] = animID;
+            CheckBox[] managers = { cb_IsManagerW1, cb_isManagerW2 };
+            for (int i = 0; i < wrestlers.Length; i++)
+            {
+                if (wrestlers[i] == null)
+                {
+                    continue;
+                }
+                FbNode wrestler = new FbNode(CutsceneSchemas.Wrestler);
+                wrestler["wrestler_id"] = wrestlers[i].Value;
+                wrestler["actor_position"] = i;
+                wrestler["unk_4"] = i < managers.Length && managers[i].Checked ? 1 : 0;
+                entry.Tables("wrestler_list").Add(wrestler);
+            }
+            FbNode titles = new FbNode(CutsceneSchemas.UnkTabl1);
+            titles["unk_1"] = cb_singleTitle.Checked ? 1 : 0;
+            titles["unk3"] = cb_tagTitles.Checked ? 1 : 0;
+            entry["empty_10"] = titles;
+            AddEntry(entry, $"Added cast data for anim {animID}.");
+        }
+
+        /// <summary>
+        /// Adds a registry entry to the fallback file: the anim ID as its cutscene ID and the filled
+        /// wrestler IDs as its ID list.
+        /// </summary>
+        private void btn_CreateVictory_Click(object sender, EventArgs e)
+        {
+            uint animID;
+            ushort?[] wrestlers;
+            if (!ReadIDs(CutsceneSchemas.Cutscenereg, "fallback", out animID, out wrestlers))
+            {
+                return;
+            }
+            FbNode entry = new FbNode(CutsceneSchemas.Registy);
+            entry["cutscene_id"] = animID;
+            entry["unk_2"] = wrestlers.Where(w => w != null).Select(w => w.Value).ToList();
+            AddEntry(entry, $"Added fallback data for cutscene {animID}.");
+        }
+
+        /// <summary>
+        /// Checks that the kind is loaded and reads the anim ID (a uint) and wrestlers 1-4
+        /// (ushorts; 2-4 may be left empty); false with a loggerBox message otherwise.
+        /// </summary>
+        private bool ReadIDs(FbSchema kind, string name, out uint animID, out ushort?[] wrestlers)
+        {
+            animID = 0;
+            wrestlers = new ushort?[4];
+            if (loadedKind != kind)
+            {
+                loggerBox.Text = $"Load the {name} data first.";
+                return false;
+            }
+            if (!uint.TryParse(input_animID.Text, out animID))
+            {
+                loggerBox.Text = "Anim ID must be a whole number.";
+                return false;
+            }
+            TextBox[] boxes = { input_wrestlerID1, input_wrestlerID2, input_wrestlerID3, input_wrestlerID4 };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                ushort id;
+                if (i > 0 && boxes[i].Text == "")
+                {
+                    continue;
+                }
+                if (!ushort.TryParse(boxes[i].Text, out id))
+                {
+                    loggerBox.Text = $"Wrestler {i + 1} ID must be a whole number from 0 to 65535.";
+                    return false;
+                }
+                wrestlers[i] = id;
+            }
+            return true;
+        }
+
+        private void AddEntry(FbNode entry, string message)
+        {
+            Entries().Add(entry);
+            TableStore.Save(loadedKind);
+            LoadKind(loadedKind, null);
+            loggerBox.Text = message;
         }
 
         protected override void Dispose(bool disposing)

@@ -20,6 +20,8 @@ namespace TRIBUTE2
             this.btn_MergeRosterFiles = new System.Windows.Forms.Button();
             this.btn_AddMusic = new System.Windows.Forms.Button();
             this.btn_AddToMyGM = new System.Windows.Forms.Button();
+            this.btn_CutsceneEditor = new System.Windows.Forms.Button();
+            this.btn_BeltManager = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -30,6 +32,8 @@ namespace TRIBUTE2
             this.panel_buttons.Controls.Add(this.btn_MergeRosterFiles);
             this.panel_buttons.Controls.Add(this.btn_AddMusic);
             this.panel_buttons.Controls.Add(this.btn_AddToMyGM);
+            this.panel_buttons.Controls.Add(this.btn_CutsceneEditor);
+            this.panel_buttons.Controls.Add(this.btn_BeltManager);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -72,6 +76,24 @@ namespace TRIBUTE2
             this.btn_AddToMyGM.UseVisualStyleBackColor = true;
             this.btn_AddToMyGM.Click += new System.EventHandler(this.btn_AddToMyGM_Click);
             // 
+            // btn_CutsceneEditor
+            // 
+            this.btn_CutsceneEditor.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_CutsceneEditor.Name = "btn_CutsceneEditor";
+            this.btn_CutsceneEditor.Size = new System.Drawing.Size(250, 39);
+            this.btn_CutsceneEditor.Text = "HIDDEN CUTSCENES";
+            this.btn_CutsceneEditor.UseVisualStyleBackColor = true;
+            this.btn_CutsceneEditor.Click += new System.EventHandler(this.btn_CutsceneEditor_Click);
+            // 
+            // btn_BeltManager
+            // 
+            this.btn_BeltManager.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_BeltManager.Name = "btn_BeltManager";
+            this.btn_BeltManager.Size = new System.Drawing.Size(250, 39);
+            this.btn_BeltManager.Text = "EDIT BELTS";
+            this.btn_BeltManager.UseVisualStyleBackColor = true;
+            this.btn_BeltManager.Click += new System.EventHandler(this.btn_BeltManager_Click);
+            // 
             // loggerBox
             // 
             this.loggerBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
@@ -103,6 +125,8 @@ namespace TRIBUTE2
         private System.Windows.Forms.Button btn_MergeRosterFiles;
         private System.Windows.Forms.Button btn_AddMusic;
         private System.Windows.Forms.Button btn_AddToMyGM;
+        private System.Windows.Forms.Button btn_CutsceneEditor;
+        private System.Windows.Forms.Button btn_BeltManager;
         private System.Windows.Forms.Label loggerBox;
     }
 }

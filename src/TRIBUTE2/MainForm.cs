@@ -44,5 +44,15 @@ namespace TRIBUTE2
         {
             new AddToMyGM().ShowDialog();
         }
+
+        private void btn_CutsceneEditor_Click(object sender, EventArgs e)
+        {
+            new CutsceneEditor().ShowDialog();
+        }
+
+        private void btn_BeltManager_Click(object sender, EventArgs e)
+        {
+            new BeltManager().ShowDialog();
+        }
     }
 }

@@ -6,8 +6,10 @@
  */
 namespace TRIBUTE2 {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Linq;
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
@@ -412,6 +414,116 @@ namespace TRIBUTE2 {
             Text = "EDIT BELTS";
             ResumeLayout(false);
             PerformLayout();
+        }
+
+        /// <summary>
+        /// Lists the belt slots, one line each: the belt ID and its name's string database ID.
+        /// The file is asked for the first time only; later loads list the one kept.
+        /// </summary>
+        private void btn_LoadCharMaps_Click(object sender, EventArgs e)
+        {
+            FbNode root = TableStore.Open(CutsceneSchemas.Move25, "Select the belts file");
+            if (root == null)
+            {
+                return;
+            }
+            list_charMaps.Items.Clear();
+            foreach (FbNode belt in root.Tables("belts"))
+            {
+                FbNode entry = belt.Get<FbNode>("entry");
+                list_charMaps.Items.Add($"{belt.Get<uint>("belt_id")} - name {entry?.Get<uint>("name_entrance")}");
+            }
+            loggerBox.Text = $"Loaded {root.Tables("belts").Count} belt slots.";
+        }
+
+        private void input_searchBox_TextChanged(object sender, EventArgs e)
+        {
+            string searchQuery = input_searchBox.Text;
+            if (searchQuery == "" && list_charMaps.Items.Count > 0) { list_charMaps.SelectedIndex = 0; }
+            var _qres = list_charMaps.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = list_charMaps.Items.IndexOf(_qres.FirstOrDefault());
+            if (itemToFollow >= 0) { list_charMaps.SelectedIndex = itemToFollow; }
+        }
+
+        private FbNode SelectedBelt()
+        {
+            FbNode root = TableStore.Get(CutsceneSchemas.Move25);
+            if (root == null || list_charMaps.SelectedIndex < 0)
+            {
+                loggerBox.Text = "Load the belt slots and select a belt first.";
+                return null;
+            }
+            return root.Tables("belts")[list_charMaps.SelectedIndex];
+        }
+
+        /// <summary>
+        /// Copies the selected belt into the boxes. The names and RA/Comm are string database IDs;
+        /// the four flags are the entry's bytes unk_11..unk_14, in FB_AddCompleteBeltEntry's order
+        /// (female, tag, cruiserweight, intergender).
+        /// </summary>
+        private void btn_EditSelected_Click(object sender, EventArgs e)
+        {
+            FbNode belt = SelectedBelt();
+            if (belt == null)
+            {
+                return;
+            }
+            FbNode entry = belt.Get<FbNode>("entry") ?? new FbNode(CutsceneSchemas.BeltEntry);
+            input_beltID.Text = belt.Get<uint>("belt_id").ToString();
+            input_RAComm.Text = entry.Get<uint>("championship_name").ToString();
+            input_NameStr.Text = entry.Get<uint>("name_entrance").ToString();
+            input_NameChampStr.Text = entry.Get<uint>("name_with_word_champion").ToString();
+            input_NameChampionshipStr.Text = entry.Get<uint>("name_with_word_championship").ToString();
+            cb_Female.Checked = entry.Get<byte>("unk_11") != 0;
+            cb_Tag.Checked = entry.Get<byte>("unk_12") != 0;
+            cb_Cruiserweight.Checked = entry.Get<byte>("unk_13") != 0;
+            cb_Intergender.Checked = entry.Get<byte>("unk_14") != 0;
+            loggerBox.Text = $"Editing belt {input_beltID.Text}.";
+        }
+
+        /// <summary>
+        /// Writes the boxes back into the selected belt and the file. Every box is parsed before
+        /// anything is assigned, and a changed belt ID may not be another belt's.
+        /// </summary>
+        private void btn_SaveChanges_Click(object sender, EventArgs e)
+        {
+            FbNode belt = SelectedBelt();
+            if (belt == null)
+            {
+                return;
+            }
+            uint beltID, raComm, name, nameChamp, nameChampionship;
+            if (!uint.TryParse(input_beltID.Text, out beltID) || !uint.TryParse(input_RAComm.Text, out raComm)
+                || !uint.TryParse(input_NameStr.Text, out name) || !uint.TryParse(input_NameChampStr.Text, out nameChamp)
+                || !uint.TryParse(input_NameChampionshipStr.Text, out nameChampionship))
+            {
+                loggerBox.Text = "Belt ID, RA/Comm ID and the three name IDs must be whole numbers.";
+                return;
+            }
+            List<FbNode> belts = TableStore.Get(CutsceneSchemas.Move25).Tables("belts");
+            if (beltID != belt.Get<uint>("belt_id") && belts.Exists(b => b.Get<uint>("belt_id") == beltID))
+            {
+                loggerBox.Text = $"Belt ID {beltID} is already used by another belt.";
+                return;
+            }
+            FbNode entry = belt.Get<FbNode>("entry");
+            if (entry == null)
+            {
+                entry = new FbNode(CutsceneSchemas.BeltEntry);
+                belt["entry"] = entry;
+            }
+            belt["belt_id"] = beltID;
+            entry["championship_name"] = raComm;
+            entry["name_entrance"] = name;
+            entry["name_with_word_champion"] = nameChamp;
+            entry["name_with_word_championship"] = nameChampionship;
+            entry["unk_11"] = cb_Female.Checked ? 1 : 0;
+            entry["unk_12"] = cb_Tag.Checked ? 1 : 0;
+            entry["unk_13"] = cb_Cruiserweight.Checked ? 1 : 0;
+            entry["unk_14"] = cb_Intergender.Checked ? 1 : 0;
+            TableStore.Save(CutsceneSchemas.Move25);
+            btn_LoadCharMaps_Click(sender, e);
+            loggerBox.Text = $"Saved belt {beltID}.";
         }
 
         [HandleProcessCorruptedStateExceptions]
