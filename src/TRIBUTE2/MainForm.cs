@@ -39,5 +39,25 @@ namespace TRIBUTE2
         {
             new PropsMatchEditor().ShowDialog();
         }
+
+        private void btn_AddMusic_Click(object sender, EventArgs e)
+        {
+            new AddMusic().ShowDialog();
+        }
+
+        private void btn_AddToMyGM_Click(object sender, EventArgs e)
+        {
+            new AddToMyGM().ShowDialog();
+        }
+
+        private void btn_CutsceneEditor_Click(object sender, EventArgs e)
+        {
+            new CutsceneEditor().ShowDialog();
+        }
+
+        private void btn_BeltManager_Click(object sender, EventArgs e)
+        {
+            new BeltManager().ShowDialog();
+        }
     }
 }
