@@ -1,10 +1,14 @@
 /*
- * The launcher window that Module1's Main runs: LOAD GAME FOLDER sets FileSystem.LoadedFileRoot,
- * and each other button opens one editor window modally, as ArenaManager opens its editors.
+ * The launcher window that Module1's Main runs: LOAD GAME FOLDER sets FileSystem.LoadedFileRoot
+ * and reads the folder's UI.g nameplate configs when it has one, and each other button opens one
+ * editor window modally, as ArenaManager opens its editors.
  * Poke.Label1.newline writes into this window's loggerBox.
  */
 using System;
+using System.IO;
 using System.Windows.Forms;
+using TRIBUTE2.classes;
+using TRIBUTE2.classes.symbolDecompiler;
 
 namespace TRIBUTE2
 {
@@ -26,6 +30,11 @@ namespace TRIBUTE2
                     return;
                 }
                 FileSystem.LoadedFileRoot = fbd.SelectedPath;
+                curr.config4.uiGZFilepath = Path.Combine(fbd.SelectedPath, "UI.g");
+                if (File.Exists(curr.config4.uiGZFilepath))
+                {
+                    curr.config4.UIGstruct = UIGStruct.Read(curr.config4.uiGZFilepath);
+                }
                 Poke.Label1.newline("Loaded game folder: " + fbd.SelectedPath, "Green");
             }
         }
