@@ -1,12 +1,16 @@
 /*
  * Builds the arena GFX editor window: a search box and entry list with load, edit and remove
  * buttons, then a read-only arena ID and five editable ID boxes with a save button.
- * InitializeComponent wires the button clicks and search-text changes to handlers.
+ * InitializeComponent wires the button clicks and search-text changes to handlers, which list,
+ * edit and remove the Movies table's arena GFX rows, writing the table file at once.
  * StaticProperties_GFX keeps one directory string shared by every form.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
@@ -78,6 +82,113 @@ namespace TRIBUTE2
 					base.Dispose(true);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Lists the Movies table's arena GFX rows by arena ID. The first load asks for the table
+		/// file, starting in the folder the dialog last used, and remembers that folder.
+		/// </summary>
+		private void btn_LoadGFXList_Click(object sender, EventArgs e)
+		{
+			if (TableStore.Open(MovieSchemas.Movies, "Open the Movies (GFX) table", StaticProperties_GFX.LastDir) == null)
+			{
+				return;
+			}
+			StaticProperties_GFX.LastDir = Path.GetDirectoryName(TableStore.PathOf(MovieSchemas.Movies));
+			list_GFXEntries.Items.Clear();
+			foreach (FbNode row in ArenaRows())
+			{
+				list_GFXEntries.Items.Add(row.Get<ushort>("arenaId").ToString());
+			}
+		}
+
+		private static List<FbNode> ArenaRows()
+		{
+			return TableStore.Get(MovieSchemas.Movies).Get<FbNode>("arena_gfx").Tables("data");
+		}
+
+		/// <summary>The first row of the selected arena, or null when nothing is selected.</summary>
+		private FbNode SelectedRow()
+		{
+			if (list_GFXEntries.SelectedItem == null)
+			{
+				return null;
+			}
+			return ArenaRows().FirstOrDefault(x => x.Get<ushort>("arenaId").ToString() == list_GFXEntries.SelectedItem.ToString());
+		}
+
+		private void btn_EditSelected_Click(object sender, EventArgs e)
+		{
+			FbNode row = SelectedRow();
+			if (row != null)
+			{
+				loggerBox.Text = "";
+				input_arenaID.Text = row.Get<ushort>("arenaId").ToString();
+				input_titantronID.Text = row.Get<uint>("titantronId").ToString();
+				input_bannerID.Text = row.Get<uint>("bannerId").ToString();
+				input_stageID.Text = row.Get<uint>("stageId").ToString();
+				input_apronID.Text = row.Get<uint>("apronId").ToString();
+				input_barricadeID.Text = row.Get<uint>("barricadeId").ToString();
+			}
+		}
+
+		/// <summary>
+		/// Writes the five IDs into the selected arena's row and the table file. All five are
+		/// parsed before any is assigned, so one bad box leaves the row unchanged.
+		/// </summary>
+		private void btn_SaveChanges_Click(object sender, EventArgs e)
+		{
+			FbNode row = SelectedRow();
+			if (row == null)
+			{
+				return;
+			}
+			uint titantron, banner, stage, apron, barricade;
+			if (!uint.TryParse(input_titantronID.Text, out titantron) || !uint.TryParse(input_bannerID.Text, out banner)
+				|| !uint.TryParse(input_stageID.Text, out stage) || !uint.TryParse(input_apronID.Text, out apron)
+				|| !uint.TryParse(input_barricadeID.Text, out barricade))
+			{
+				loggerBox.Text = "Every GFX ID must be a whole number.";
+				return;
+			}
+			row["titantronId"] = titantron;
+			row["bannerId"] = banner;
+			row["stageId"] = stage;
+			row["apronId"] = apron;
+			row["barricadeId"] = barricade;
+			TableStore.Save(MovieSchemas.Movies);
+			btn_LoadGFXList_Click(sender, e);
+			loggerBox.Text = $"Saved the GFX IDs of arena {row.Get<ushort>("arenaId")}.";
+		}
+
+		private void btn_removeSelected_Click(object sender, EventArgs e)
+		{
+			FbNode row = SelectedRow();
+			if (row == null)
+			{
+				return;
+			}
+			DialogResult result = MessageBox.Show(
+				$"Are you sure you want to remove the GFX row of arena {row.Get<ushort>("arenaId")}?\nThis action can not be undone.",
+				"Remove GFX row",
+				MessageBoxButtons.YesNo,
+				MessageBoxIcon.Warning);
+			if (result == DialogResult.Yes)
+			{
+				ArenaRows().Remove(row);
+				TableStore.Save(MovieSchemas.Movies);
+				btn_LoadGFXList_Click(sender, e);
+			}
+		}
+
+		/// <summary>Selects the first item containing the query, ignoring case.</summary>
+		private void input_searchBox_TextChanged(object sender, EventArgs e)
+		{
+			string searchQuery = input_searchBox.Text;
+			if (searchQuery == "" && list_GFXEntries.Items.Count > 0) { list_GFXEntries.SelectedIndex = 0; }
+			var _qres = list_GFXEntries.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
+			int itemToFollow = list_GFXEntries.Items.IndexOf(_qres.FirstOrDefault());
+			if (itemToFollow >= 0) { list_GFXEntries.SelectedIndex = itemToFollow; }
 		}
 
 		private void DisposeComponents()
