@@ -1,10 +1,13 @@
 /*
  * Lays out a fixed dialog with .bk2 naming and folder instructions, a wrestler ID text box and a
- * Create Slot button. The button's click goes to btn_CreateSlot_Click, and loggerBox is a label
- * docked at the bottom for status text.
+ * Create Slot button. The button's click goes to btn_CreateSlot_Click, which adds the ID to the
+ * Movies table's superstar GFX list, and loggerBox is a label docked at the bottom for status text.
  */
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TRIBUTE2
@@ -29,6 +32,36 @@ namespace TRIBUTE2
         public AddCustomNameplate()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Adds the wrestler ID to the Movies table's superstar GFX list and writes the table file,
+        /// then tells the user the .bk2 name and folder the instructions describe.
+        /// </summary>
+        private void btn_CreateSlot_Click(object sender, EventArgs e)
+        {
+            ushort wrestlerID;
+            if (!ushort.TryParse(input_wrestlerID.Text, out wrestlerID))
+            {
+                loggerBox.Text = "Wrestler ID must be a whole number from 0 to 65535.";
+                return;
+            }
+            FbNode movies = TableStore.Open(MovieSchemas.Movies, "Open the Movies (GFX) table");
+            if (movies == null)
+            {
+                return;
+            }
+            List<FbNode> rows = movies.Get<FbNode>("superstar_gfx").Tables("data");
+            if (rows.Any(x => x.Get<ushort>("superstarId") == wrestlerID))
+            {
+                loggerBox.Text = $"Wrestler ID {wrestlerID} already has a nameplate slot.";
+                return;
+            }
+            FbNode row = new FbNode(MovieSchemas.SuperstarIds);
+            row["superstarId"] = wrestlerID;
+            rows.Add(row);
+            TableStore.Save(MovieSchemas.Movies);
+            loggerBox.Text = $"Slot {wrestlerID} added. Put {wrestlerID}_Placeholder.bk2 in\nBakeMe/UI/Assets/movies/superstar_nameplates";
         }
 
         /// <summary>
@@ -103,7 +136,8 @@ namespace TRIBUTE2
             this.loggerBox.Location = new Point(0, 534);
             this.loggerBox.Name = "loggerBox";
             this.loggerBox.Padding = new Padding(0, 5, 0, 5);
-            this.loggerBox.Size = new Size(586, 37);
+            // Two lines high: Create Slot names the .bk2 file and its folder.
+            this.loggerBox.Size = new Size(586, 57);
             this.loggerBox.TabIndex = 274;
             this.loggerBox.Text = "Add Nameplate Slot";
             this.label1.AutoSize = true;

@@ -43,5 +43,10 @@ namespace TRIBUTE2
         {
             new MergeRosterFiles().ShowDialog();
         }
+
+        private void btn_AddCustomNameplate_Click(object sender, EventArgs e)
+        {
+            new AddCustomNameplate().ShowDialog();
+        }
     }
 }
