@@ -44,6 +44,11 @@ namespace TRIBUTE2
             new MergeRosterFiles().ShowDialog();
         }
 
+        private void btn_PropsMatchEditor_Click(object sender, EventArgs e)
+        {
+            new PropsMatchEditor().ShowDialog();
+        }
+
         private void btn_AddCustomNameplate_Click(object sender, EventArgs e)
         {
             new AddCustomNameplate().ShowDialog();
