@@ -23,6 +23,7 @@ namespace TRIBUTE2
             this.btn_AddToMyGM = new System.Windows.Forms.Button();
             this.btn_CutsceneEditor = new System.Windows.Forms.Button();
             this.btn_BeltManager = new System.Windows.Forms.Button();
+            this.btn_AddCustomNameplate = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -37,6 +38,7 @@ namespace TRIBUTE2
             this.panel_buttons.Controls.Add(this.btn_AddToMyGM);
             this.panel_buttons.Controls.Add(this.btn_CutsceneEditor);
             this.panel_buttons.Controls.Add(this.btn_BeltManager);
+            this.panel_buttons.Controls.Add(this.btn_AddCustomNameplate);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -106,6 +108,15 @@ namespace TRIBUTE2
             this.btn_BeltManager.UseVisualStyleBackColor = true;
             this.btn_BeltManager.Click += new System.EventHandler(this.btn_BeltManager_Click);
             // 
+            // btn_AddCustomNameplate
+            // 
+            this.btn_AddCustomNameplate.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_AddCustomNameplate.Name = "btn_AddCustomNameplate";
+            this.btn_AddCustomNameplate.Size = new System.Drawing.Size(250, 39);
+            this.btn_AddCustomNameplate.Text = "ADD CUSTOM NAMEPLATE";
+            this.btn_AddCustomNameplate.UseVisualStyleBackColor = true;
+            this.btn_AddCustomNameplate.Click += new System.EventHandler(this.btn_AddCustomNameplate_Click);
+            // 
             // loggerBox
             // 
             this.loggerBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
@@ -140,6 +151,7 @@ namespace TRIBUTE2
         private System.Windows.Forms.Button btn_AddToMyGM;
         private System.Windows.Forms.Button btn_CutsceneEditor;
         private System.Windows.Forms.Button btn_BeltManager;
+        private System.Windows.Forms.Button btn_AddCustomNameplate;
         private System.Windows.Forms.Label loggerBox;
     }
 }
