@@ -4,10 +4,15 @@
  * the right side has labelled text fields with small image buttons, and a status label is docked
  * at the bottom.
  */
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using SynoLinTools;
 
 namespace TRIBUTE2
 {
@@ -394,6 +399,235 @@ namespace TRIBUTE2
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}
+
+		#region Event Handlers
+
+		// The CharMap hash fields, in the order of the boxes HashBoxes returns (btn_render2..8).
+		private static readonly string[] HashFields = { "character_folder", "attire_folder", "basemodel_mcd", "basemodel_mtls", "attire_mcd", "attire_mtls", "cas_mcd" };
+
+		private TextBox[] HashBoxes()
+		{
+			return new[] { input_characterFolder, input_attireFolder, input_basemodelMDL, input_basemodelMTLS, input_attireMDL, input_attireMTLS, input_CAS_MDL };
+		}
+
+		private static List<FbNode> CharMaps()
+		{
+			return TableStore.Get(RosterSchemas.CharacterMapping).Tables("charmap_list");
+		}
+
+		/// <summary>
+		/// Lists one item per CharMap in file order, so list index n is entry n: the key is two
+		/// numbers, so entries are found by index, not by their text.
+		/// </summary>
+		private void btn_LoadCharMaps_Click(object sender, EventArgs e)
+		{
+			if (TableStore.Open(RosterSchemas.CharacterMapping, "Select the CharacterMapping file") == null)
+			{
+				return;
+			}
+			list_charMaps.Items.Clear();
+			foreach (FbNode map in CharMaps())
+			{
+				list_charMaps.Items.Add($"{map.Get<ushort>("wrestler_id")} - Attire {map.Get<byte>("attire_num")}");
+			}
+			loggerBox.Text = $"{list_charMaps.Items.Count} character maps loaded.";
+		}
+
+		private void input_searchBox_TextChanged(object sender, EventArgs e)
+		{
+			string searchQuery = input_searchBox.Text;
+			if (searchQuery == "" && list_charMaps.Items.Count > 0) { list_charMaps.SelectedIndex = 0; }
+			var _qres = list_charMaps.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
+			int itemToFollow = list_charMaps.Items.IndexOf(_qres.FirstOrDefault());
+			if (itemToFollow >= 0) { list_charMaps.SelectedIndex = itemToFollow; }
+		}
+
+		private void btn_EditSelected_Click(object sender, EventArgs e)
+		{
+			if (list_charMaps.SelectedIndex < 0)
+			{
+				loggerBox.Text = "Select a character map first.";
+				return;
+			}
+			FbNode map = CharMaps()[list_charMaps.SelectedIndex];
+			input_wrestlerID.Text = map.Get<ushort>("wrestler_id").ToString();
+			input_attireNum.Text = map.Get<byte>("attire_num").ToString();
+			TextBox[] boxes = HashBoxes();
+			for (int i = 0; i < boxes.Length; i++)
+			{
+				ulong hash = map.Get<ulong>(HashFields[i]);
+				boxes[i].Text = hash == 0 ? "" : hash.ToString("X");
+			}
+		}
+
+		/// <summary>
+		/// Parses every box before anything is assigned, then writes them into map; false, with
+		/// the reason in loggerBox, when a box is refused. unk_9 and unk_10 are left as they are.
+		/// </summary>
+		private bool ReadBoxes(FbNode map)
+		{
+			ushort wrestlerID;
+			byte attireNum;
+			ulong[] hashes = new ulong[HashFields.Length];
+			TextBox[] boxes = HashBoxes();
+			if (!ushort.TryParse(input_wrestlerID.Text, out wrestlerID))
+			{
+				loggerBox.Text = "Wrestler ID must be a whole number from 0 to 65535.";
+				return false;
+			}
+			if (!byte.TryParse(input_attireNum.Text, out attireNum))
+			{
+				loggerBox.Text = "Attire Number must be a whole number from 0 to 255.";
+				return false;
+			}
+			for (int i = 0; i < boxes.Length; i++)
+			{
+				string text = boxes[i].Text.Trim();
+				if (text != "" && !ulong.TryParse(text, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out hashes[i]))
+				{
+					loggerBox.Text = $"\"{text}\" is not a file ID: use hex digits, or leave the box blank.";
+					return false;
+				}
+			}
+			map["wrestler_id"] = wrestlerID;
+			map["attire_num"] = attireNum;
+			for (int i = 0; i < hashes.Length; i++)
+			{
+				map[HashFields[i]] = hashes[i];
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Writes the boxes into the selected entry. A changed wrestler ID + attire number must
+		/// not be one that another entry already holds.
+		/// </summary>
+		private void btn_SaveChanges_Click(object sender, EventArgs e)
+		{
+			int index = list_charMaps.SelectedIndex;
+			if (index < 0)
+			{
+				loggerBox.Text = "Select a character map first.";
+				return;
+			}
+			FbNode old = CharMaps()[index];
+			FbNode map = old.Clone();
+			if (!ReadBoxes(map))
+			{
+				return;
+			}
+			int wrestlerID = map.Get<int>("wrestler_id");
+			int attireNum = map.Get<int>("attire_num");
+			bool keyChanged = wrestlerID != old.Get<int>("wrestler_id") || attireNum != old.Get<int>("attire_num");
+			// Module1's check is true when the pair is NOT yet mapped.
+			if (keyChanged && !Module1.CheckIfCharacterMappingEntryAlreadyPresent_FB(wrestlerID, attireNum))
+			{
+				loggerBox.Text = $"Wrestler {wrestlerID} attire {attireNum} is already mapped.";
+				return;
+			}
+			CharMaps()[index] = map;
+			TableStore.Save(RosterSchemas.CharacterMapping);
+			btn_LoadCharMaps_Click(sender, e);
+			loggerBox.Text = $"Saved wrestler {wrestlerID} attire {attireNum}.";
+		}
+
+		/// <summary>
+		/// Appends the boxes as a new entry, refused when its wrestler ID + attire number is
+		/// already mapped (one CharMap per pair).
+		/// </summary>
+		private void btn_saveNew_Click(object sender, EventArgs e)
+		{
+			if (TableStore.Get(RosterSchemas.CharacterMapping) == null)
+			{
+				loggerBox.Text = "Load the character maps first.";
+				return;
+			}
+			FbNode map = new FbNode(RosterSchemas.CharMap);
+			map["unk_9"] = 0;
+			map["unk_10"] = 0;
+			if (!ReadBoxes(map))
+			{
+				return;
+			}
+			int wrestlerID = map.Get<int>("wrestler_id");
+			int attireNum = map.Get<int>("attire_num");
+			// Module1's check is true when the pair is NOT yet mapped.
+			if (!Module1.CheckIfCharacterMappingEntryAlreadyPresent_FB(wrestlerID, attireNum))
+			{
+				loggerBox.Text = $"Wrestler {wrestlerID} attire {attireNum} is already mapped: select it and save changes instead.";
+				return;
+			}
+			CharMaps().Add(map);
+			TableStore.Save(RosterSchemas.CharacterMapping);
+			btn_LoadCharMaps_Click(sender, e);
+			loggerBox.Text = $"Added wrestler {wrestlerID} attire {attireNum}.";
+		}
+
+		/// <summary>
+		/// Asks for confirmation, then removes only the selected entry (not every entry of its
+		/// wrestler) and writes the file.
+		/// </summary>
+		private void btn_removeSelected_Click(object sender, EventArgs e)
+		{
+			int index = list_charMaps.SelectedIndex;
+			if (index < 0)
+			{
+				loggerBox.Text = "Select a character map first.";
+				return;
+			}
+			string item = list_charMaps.SelectedItem.ToString();
+			DialogResult result = MessageBox.Show(
+						$"Are you sure you want to remove \"{item}\" ?\nThis action can not be undone.",
+						"Remove character map",
+						MessageBoxButtons.YesNo,
+						MessageBoxIcon.Warning
+					);
+			if (result == DialogResult.Yes)
+			{
+				CharMaps().RemoveAt(index);
+				TableStore.Save(RosterSchemas.CharacterMapping);
+				btn_LoadCharMaps_Click(sender, e);
+				loggerBox.Text = $"Removed {item}.";
+			}
+		}
+
+		// Each browse button fills the box on its own row with the picked game file's ID.
+		private void btn_render2_Click(object sender, EventArgs e)
+		{
+			Form_OpenHashFile.OpenID(ref input_characterFolder);
+		}
+
+		private void btn_render3_Click(object sender, EventArgs e)
+		{
+			Form_OpenHashFile.OpenID(ref input_attireFolder);
+		}
+
+		private void btn_render4_Click(object sender, EventArgs e)
+		{
+			Form_OpenHashFile.OpenID(ref input_basemodelMDL);
+		}
+
+		private void btn_render5_Click(object sender, EventArgs e)
+		{
+			Form_OpenHashFile.OpenID(ref input_basemodelMTLS);
+		}
+
+		private void btn_render6_Click(object sender, EventArgs e)
+		{
+			Form_OpenHashFile.OpenID(ref input_attireMDL);
+		}
+
+		private void btn_render7_Click(object sender, EventArgs e)
+		{
+			Form_OpenHashFile.OpenID(ref input_attireMTLS);
+		}
+
+		private void btn_render8_Click(object sender, EventArgs e)
+		{
+			Form_OpenHashFile.OpenID(ref input_CAS_MDL);
+		}
+
+		#endregion
 
 		private Label loggerBox;
 
