@@ -6,10 +6,14 @@
  * Click events to their handlers.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.ExceptionServices;
+using SynoLinTools;
 
 namespace TRIBUTE2
 {
@@ -284,5 +288,106 @@ namespace TRIBUTE2
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        #region Event Handlers
+
+        /// <summary>
+        /// Appends an attire to the wrestler's profile attire menu, numbered one past the highest
+        /// attire_id there, named by the string-database ID typed as its menu name. When "Select
+        /// Character Files To Map?" is ticked it also maps the new attire: the character folder's
+        /// file ID as picked, and the folder name's file ID as its attire folder.
+        /// </summary>
+        private void btn_AddAttire_Click(object sender, EventArgs e)
+        {
+            ushort wrestlerID;
+            uint menuName;
+            ulong characterFolder = 0;
+            string folderName = input_folderName.Text.Trim();
+            string characterText = input_characterFolder.Text.Trim();
+            if (!ushort.TryParse(input_wrestlerID.Text, out wrestlerID))
+            {
+                loggerBox.Text = "Wrestler ID must be a whole number from 0 to 65535.";
+                return;
+            }
+            if (folderName == "")
+            {
+                loggerBox.Text = "Enter the attire's Folder/Render Name.";
+                return;
+            }
+            if (!uint.TryParse(input_AttireName.Text, out menuName))
+            {
+                loggerBox.Text = "Attire Menu Name must be the name's string-database ID number.";
+                return;
+            }
+            if (cb_mapExisting.Checked && characterText != "" && !ulong.TryParse(characterText, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out characterFolder))
+            {
+                loggerBox.Text = "Character Folder must be a file ID in hex digits.";
+                return;
+            }
+            FbNode roster = TableStore.Open(RosterSchemas.CharProfileTable, "Select the roster (CharProfileTable) file");
+            if (roster == null)
+            {
+                return;
+            }
+            FbNode row = roster.Tables("roster_list").FirstOrDefault(r => r.Get<ushort>("wrestler_id") == wrestlerID);
+            FbNode profile = row == null ? null : row["profile"] as FbNode;
+            if (profile == null)
+            {
+                loggerBox.Text = $"Wrestler {wrestlerID} has no profile in the roster file.";
+                return;
+            }
+            List<FbNode> menu = profile.Tables("attiremenu");
+            int attireID = menu.Count == 0 ? 0 : menu.Max(a => a.Get<int>("attire_id")) + 1;
+            FbNode maps = null;
+            if (cb_mapExisting.Checked)
+            {
+                maps = TableStore.Open(RosterSchemas.CharacterMapping, "Select the CharacterMapping file");
+                if (maps == null)
+                {
+                    return;
+                }
+                // Module1's check is true when the pair is NOT yet mapped.
+                if (!Module1.CheckIfCharacterMappingEntryAlreadyPresent_FB(wrestlerID, attireID))
+                {
+                    loggerBox.Text = $"Wrestler {wrestlerID} attire {attireID} is already mapped.";
+                    return;
+                }
+            }
+            FbNode attire = new FbNode(RosterSchemas.Attires);
+            attire["name"] = menuName;
+            attire["unc_2"] = 0;
+            attire["unc_3"] = 0;
+            attire["empty_field4"] = 0;
+            attire["attire_id"] = attireID;
+            menu.Add(attire);
+            TableStore.Save(RosterSchemas.CharProfileTable);
+            loggerBox.Text = $"Added attire {attireID} to wrestler {wrestlerID}.";
+            if (maps != null)
+            {
+                FbNode map = new FbNode(RosterSchemas.CharMap);
+                map["wrestler_id"] = wrestlerID;
+                map["attire_num"] = attireID;
+                map["character_folder"] = characterFolder;
+                map["attire_folder"] = DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, folderName);
+                map["unk_9"] = 0;
+                map["unk_10"] = 0;
+                maps.Tables("charmap_list").Add(map);
+                TableStore.Save(RosterSchemas.CharacterMapping);
+                loggerBox.Text = $"Added attire {attireID} to wrestler {wrestlerID} and mapped it.";
+            }
+        }
+
+        private void btn_render2_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_characterFolder);
+        }
+
+        // The designer disables this button and nothing enables it; the handler serves its wiring.
+        private void btn_render0_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_render);
+        }
+
+        #endregion
     }
 }
