@@ -18,6 +18,9 @@ namespace TRIBUTE2
             this.panel_buttons = new System.Windows.Forms.FlowLayoutPanel();
             this.btn_LoadGameFolder = new System.Windows.Forms.Button();
             this.btn_MergeRosterFiles = new System.Windows.Forms.Button();
+            this.btn_EditCharacterMapping = new System.Windows.Forms.Button();
+            this.btn_EditFaceTextures = new System.Windows.Forms.Button();
+            this.btn_AddAttire = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -26,6 +29,9 @@ namespace TRIBUTE2
             // 
             this.panel_buttons.Controls.Add(this.btn_LoadGameFolder);
             this.panel_buttons.Controls.Add(this.btn_MergeRosterFiles);
+            this.panel_buttons.Controls.Add(this.btn_EditCharacterMapping);
+            this.panel_buttons.Controls.Add(this.btn_EditFaceTextures);
+            this.panel_buttons.Controls.Add(this.btn_AddAttire);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -49,6 +55,33 @@ namespace TRIBUTE2
             this.btn_MergeRosterFiles.Text = "MERGE UPDATE FILES";
             this.btn_MergeRosterFiles.UseVisualStyleBackColor = true;
             this.btn_MergeRosterFiles.Click += new System.EventHandler(this.btn_MergeRosterFiles_Click);
+            // 
+            // btn_EditCharacterMapping
+            // 
+            this.btn_EditCharacterMapping.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_EditCharacterMapping.Name = "btn_EditCharacterMapping";
+            this.btn_EditCharacterMapping.Size = new System.Drawing.Size(250, 39);
+            this.btn_EditCharacterMapping.Text = "EDIT CHARACTER MAPPING";
+            this.btn_EditCharacterMapping.UseVisualStyleBackColor = true;
+            this.btn_EditCharacterMapping.Click += new System.EventHandler(this.btn_EditCharacterMapping_Click);
+            // 
+            // btn_EditFaceTextures
+            // 
+            this.btn_EditFaceTextures.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_EditFaceTextures.Name = "btn_EditFaceTextures";
+            this.btn_EditFaceTextures.Size = new System.Drawing.Size(250, 39);
+            this.btn_EditFaceTextures.Text = "EDIT FACE TEXTURES";
+            this.btn_EditFaceTextures.UseVisualStyleBackColor = true;
+            this.btn_EditFaceTextures.Click += new System.EventHandler(this.btn_EditFaceTextures_Click);
+            // 
+            // btn_AddAttire
+            // 
+            this.btn_AddAttire.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_AddAttire.Name = "btn_AddAttire";
+            this.btn_AddAttire.Size = new System.Drawing.Size(250, 39);
+            this.btn_AddAttire.Text = "ADD ATTIRE";
+            this.btn_AddAttire.UseVisualStyleBackColor = true;
+            this.btn_AddAttire.Click += new System.EventHandler(this.btn_AddAttire_Click);
             // 
             // loggerBox
             // 
@@ -79,6 +112,9 @@ namespace TRIBUTE2
         private System.Windows.Forms.FlowLayoutPanel panel_buttons;
         private System.Windows.Forms.Button btn_LoadGameFolder;
         private System.Windows.Forms.Button btn_MergeRosterFiles;
+        private System.Windows.Forms.Button btn_EditCharacterMapping;
+        private System.Windows.Forms.Button btn_EditFaceTextures;
+        private System.Windows.Forms.Button btn_AddAttire;
         private System.Windows.Forms.Label loggerBox;
     }
 }

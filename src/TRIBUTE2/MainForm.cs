@@ -34,5 +34,20 @@ namespace TRIBUTE2
         {
             new MergeRosterFiles().ShowDialog();
         }
+
+        private void btn_EditCharacterMapping_Click(object sender, EventArgs e)
+        {
+            new EditCharacterMapping().ShowDialog();
+        }
+
+        private void btn_EditFaceTextures_Click(object sender, EventArgs e)
+        {
+            new EditFaceTextures().ShowDialog();
+        }
+
+        private void btn_AddAttire_Click(object sender, EventArgs e)
+        {
+            new AddAttireFREEVERSION().ShowDialog();
+        }
     }
 }
