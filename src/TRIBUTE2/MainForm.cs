@@ -35,6 +35,11 @@ namespace TRIBUTE2
             new MergeRosterFiles().ShowDialog();
         }
 
+        private void btn_PropsMatchEditor_Click(object sender, EventArgs e)
+        {
+            new PropsMatchEditor().ShowDialog();
+        }
+
         private void btn_EditCharacterMapping_Click(object sender, EventArgs e)
         {
             new EditCharacterMapping().ShowDialog();
