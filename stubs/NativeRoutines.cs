@@ -1039,7 +1039,6 @@ internal unsafe partial class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)][SuppressUnmanagedCodeSecurity] internal static extern unsafe void FB_AddBeltAssetMapEntry(ulong a0, ulong a1, ulong a2, ulong a3, ulong a4, ulong a5, ulong a6, ulong a7, ulong a8, uint a9);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)][SuppressUnmanagedCodeSecurity] internal static extern unsafe void FB_AddBeltDataEntry(uint a0, uint a1, uint a2, uint a3, uint a4, ulong a5, ulong a6, ulong a7, ulong a8, ulong a9, uint a10, uint a11, bool a12, bool a13, bool a14, bool a15);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)][SuppressUnmanagedCodeSecurity] internal static extern unsafe void FB_AddGFXListEntry_Belts(uint a0, ulong a1);
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)][SuppressUnmanagedCodeSecurity] internal static extern unsafe bool FB_CheckIfMappingPresent(int a0, int a1);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)][SuppressUnmanagedCodeSecurity] internal static extern unsafe void FB_RemoveAllProfiles(int a0);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)][SuppressUnmanagedCodeSecurity] internal static extern unsafe void FB_RemoveMovesetEntry(int a0);
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)][SuppressUnmanagedCodeSecurity] internal static extern unsafe MYGM.RootObject* GetMusicGroupsRoot(void* a0);
