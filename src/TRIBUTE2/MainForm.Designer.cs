@@ -19,6 +19,7 @@ namespace TRIBUTE2
             this.btn_LoadGameFolder = new System.Windows.Forms.Button();
             this.btn_MergeRosterFiles = new System.Windows.Forms.Button();
             this.btn_PropsMatchEditor = new System.Windows.Forms.Button();
+            this.btn_MovesetImportExport = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -28,6 +29,7 @@ namespace TRIBUTE2
             this.panel_buttons.Controls.Add(this.btn_LoadGameFolder);
             this.panel_buttons.Controls.Add(this.btn_MergeRosterFiles);
             this.panel_buttons.Controls.Add(this.btn_PropsMatchEditor);
+            this.panel_buttons.Controls.Add(this.btn_MovesetImportExport);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -61,6 +63,15 @@ namespace TRIBUTE2
             this.btn_PropsMatchEditor.UseVisualStyleBackColor = true;
             this.btn_PropsMatchEditor.Click += new System.EventHandler(this.btn_PropsMatchEditor_Click);
             // 
+            // btn_MovesetImportExport
+            // 
+            this.btn_MovesetImportExport.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_MovesetImportExport.Name = "btn_MovesetImportExport";
+            this.btn_MovesetImportExport.Size = new System.Drawing.Size(250, 39);
+            this.btn_MovesetImportExport.Text = "MOVESET IMPORT / EXPORT";
+            this.btn_MovesetImportExport.UseVisualStyleBackColor = true;
+            this.btn_MovesetImportExport.Click += new System.EventHandler(this.btn_MovesetImportExport_Click);
+            // 
             // loggerBox
             // 
             this.loggerBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
@@ -91,6 +102,7 @@ namespace TRIBUTE2
         private System.Windows.Forms.Button btn_LoadGameFolder;
         private System.Windows.Forms.Button btn_MergeRosterFiles;
         private System.Windows.Forms.Button btn_PropsMatchEditor;
+        private System.Windows.Forms.Button btn_MovesetImportExport;
         private System.Windows.Forms.Label loggerBox;
     }
 }

@@ -39,5 +39,10 @@ namespace TRIBUTE2
         {
             new PropsMatchEditor().ShowDialog();
         }
+
+        private void btn_MovesetImportExport_Click(object sender, EventArgs e)
+        {
+            new MovesetImportExport().ShowDialog();
+        }
     }
 }

@@ -5,8 +5,11 @@
  * control and adds it to the form.
  */
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TRIBUTE2
@@ -299,6 +302,203 @@ namespace TRIBUTE2
             // Shown by the "!" button at the top of the window.
             MessageBox.Show("The game must be running to use these features!",
                             "Is Game Running?", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        #endregion
+
+//                                                                              //
+//-MOVESET FILES-----------------------------------------------------------------
+//                                                                              //
+
+        #region  Moveset Files
+
+        /// <summary>
+        /// Loads the BDATA25 movesets file (asked for once a run) and lists one roster ID per
+        /// moveset, so list index n shows moveset n.
+        /// </summary>
+        private void btn_LoadCharMaps_Click(object sender, EventArgs e)
+            {
+            if (TableStore.Open(MovesetSchemas.Movesets, "Open the movesets file") == null)
+                {
+                loggerBox.Text = "No movesets file chosen.";
+                return;
+                }
+            ShowMovesets();
+            loggerBox.Text = list_profiles.Items.Count + " movesets loaded.";
+            }
+
+        /// <summary>Selects the first item whose text contains the query, ignoring case.</summary>
+        private void input_searchBox_TextChanged(object sender, EventArgs e)
+            {
+            string searchQuery = input_searchBox.Text;
+            var _qres = list_profiles.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = list_profiles.Items.IndexOf(_qres.FirstOrDefault());
+            if (itemToFollow >= 0) { list_profiles.SelectedIndex = itemToFollow; }
+            }
+
+        /// <summary>Writes the selected moveset to Movesets\NAME as a one-entry BDATA25 file.</summary>
+        private void btn_exportSelected_Click(object sender, EventArgs e)
+            {
+            string path;
+            FbNode moveset = ExportTarget("", out path);
+            if (moveset == null)
+                {
+                return;
+                }
+            FbNode root = new FbNode(MovesetSchemas.Movesets);
+            root.Tables("movesets").Add(moveset);
+            File.WriteAllBytes(path, FbCodec.Write(root));
+            loggerBox.Text = "Moveset " + moveset.Get<ushort>("roster_id") + " exported to " + path;
+            }
+
+        /// <summary>Writes the selected moveset to Movesets\NAME.json.</summary>
+        private void btn_ExportJSON_Click(object sender, EventArgs e)
+            {
+            string path;
+            FbNode moveset = ExportTarget(".json", out path);
+            if (moveset == null)
+                {
+                return;
+                }
+            PropFiles.WriteProfile(path, new List<FbNode> { moveset });
+            loggerBox.Text = "Moveset " + moveset.Get<ushort>("roster_id") + " exported to " + path;
+            }
+
+        /// <summary>Puts the name of a file picked in the Movesets folder into the FileName box.</summary>
+        private void btn_GetMovesetFile_Click(object sender, EventArgs e)
+            {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+                {
+                dialog.Title = "Choose a moveset file";
+                dialog.InitialDirectory = MovesetFolder();
+                if (dialog.ShowDialog() == DialogResult.OK)
+                    {
+                    input_FileName.Text = Path.GetExtension(dialog.FileName) == ".json" ? Path.GetFileNameWithoutExtension(dialog.FileName) : Path.GetFileName(dialog.FileName);
+                    }
+                }
+            }
+
+        /// <summary>Imports the moveset in Movesets\NAME under the typed wrestler ID.</summary>
+        private void btn_Import_Click(object sender, EventArgs e)
+            {
+            ushort wrestlerId;
+            string path = ImportSource("", out wrestlerId);
+            if (path != null)
+                {
+                ImportMoveset(wrestlerId, FbCodec.Read(File.ReadAllBytes(path), MovesetSchemas.Movesets).Tables("movesets")[0], path);
+                }
+            }
+
+        /// <summary>Imports the moveset in Movesets\NAME.json under the typed wrestler ID.</summary>
+        private void btn_ImportJSON_Click(object sender, EventArgs e)
+            {
+            ushort wrestlerId;
+            string path = ImportSource(".json", out wrestlerId);
+            if (path != null)
+                {
+                ImportMoveset(wrestlerId, PropFiles.ReadProfile(path, MovesetSchemas.Sets)[0], path);
+                }
+            }
+
+        private void ShowMovesets()
+            {
+            list_profiles.Items.Clear();
+            foreach (FbNode moveset in TableStore.Get(MovesetSchemas.Movesets).Tables("movesets"))
+                {
+                list_profiles.Items.Add(moveset.Get<ushort>("roster_id").ToString());
+                }
+            }
+
+        private static string MovesetFolder()
+            {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Movesets");
+            }
+
+        /// <summary>
+        /// Movesets\NAME plus the extension, NAME typed bare in the FileName box; null, with the
+        /// reason in loggerBox, when no name is typed.
+        /// </summary>
+        private string MovesetPath(string extension)
+            {
+            if (input_FileName.Text.Trim() == "")
+                {
+                loggerBox.Text = "Type the moveset's file name in the FileName box first.";
+                return null;
+                }
+            return Path.Combine(MovesetFolder(), input_FileName.Text.Trim() + extension);
+            }
+
+        /// <summary>
+        /// The selected moveset and the file to export it to, once an existing file may be
+        /// overwritten; null, with the reason in loggerBox, otherwise.
+        /// </summary>
+        private FbNode ExportTarget(string extension, out string path)
+            {
+            path = null;
+            if (TableStore.Get(MovesetSchemas.Movesets) == null || list_profiles.SelectedIndex < 0)
+                {
+                loggerBox.Text = "Load the movesets and select one first.";
+                return null;
+                }
+            path = MovesetPath(extension);
+            if (path == null)
+                {
+                return null;
+                }
+            if (File.Exists(path) && MessageBox.Show("Overwrite " + path + "?", "Export moveset", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
+                {
+                loggerBox.Text = "Export cancelled.";
+                return null;
+                }
+            Directory.CreateDirectory(MovesetFolder());
+            return TableStore.Get(MovesetSchemas.Movesets).Tables("movesets")[list_profiles.SelectedIndex];
+            }
+
+        /// <summary>
+        /// The moveset file to import, once the wrestler ID is a number and the file exists; null,
+        /// with the reason in loggerBox, otherwise.
+        /// </summary>
+        private string ImportSource(string extension, out ushort wrestlerId)
+            {
+            if (!ushort.TryParse(input_wrestlerID.Text.Trim(), out wrestlerId))
+                {
+                loggerBox.Text = "Wrestler ID must be a whole number from 0 to 65535.";
+                return null;
+                }
+            string path = MovesetPath(extension);
+            if (path != null && !File.Exists(path))
+                {
+                loggerBox.Text = "No moveset file " + path;
+                return null;
+                }
+            return path;
+            }
+
+        /// <summary>
+        /// Gives the moveset the wrestler ID and puts it in place of that ID's moveset, or adds it
+        /// when the ID has none, then writes the movesets file.
+        /// </summary>
+        private void ImportMoveset(ushort wrestlerId, FbNode moveset, string path)
+            {
+            FbNode root = TableStore.Open(MovesetSchemas.Movesets, "Open the movesets file");
+            if (root == null)
+                {
+                loggerBox.Text = "No movesets file chosen.";
+                return;
+                }
+            moveset["roster_id"] = wrestlerId;
+            List<FbNode> movesets = root.Tables("movesets");
+            int i = movesets.FindIndex(m => m.Get<ushort>("roster_id") == wrestlerId);
+            if (i >= 0)
+                {
+                movesets[i] = moveset;
+                }
+            else
+                {
+                movesets.Add(moveset);
+                }
+            TableStore.Save(MovesetSchemas.Movesets);
+            ShowMovesets();
+            loggerBox.Text = "Moveset in " + path + " imported as wrestler " + wrestlerId + ".";
             }
         #endregion
 
