@@ -3,6 +3,8 @@
  * the constructor disposes the form before the exception leaves.
  */
 namespace TRIBUTE2;
+using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.ExceptionServices;
@@ -105,6 +107,51 @@ public partial class AdvancedEntranceAttiresFix : Form
 		Text = "Advanced Entrances Attires Fix";
 		ResumeLayout(performLayout: false);
 		PerformLayout();
+	}
+
+	/// <summary>
+	/// Gives each attire of the wrestler (the roster IDs in its profile's attire table other than
+	/// its own) an entrance copied from the wrestler's own, with movie_wrestler_id set to the
+	/// wrestler's ID. Attires that have an entrance already are skipped.
+	/// </summary>
+	private void btn_ApplyFix_Click(object sender, EventArgs e)
+	{
+		ushort wrestlerId;
+		if (!ushort.TryParse(input_wrestlerID.Text.Trim(), out wrestlerId))
+		{
+			loggerBox.Text = "Wrestler ID must be a whole number from 0 to 65535.";
+			return;
+		}
+		FbNode entranceList = TableStore.Open(EntranceSchemas.EntranceList, "Open the entrance list file");
+		FbNode profiles = entranceList == null ? null : TableStore.Open(EntranceSchemas.Profiles, "Open the profile file");
+		if (profiles == null)
+		{
+			loggerBox.Text = "No entrance list or profile file chosen.";
+			return;
+		}
+		List<FbNode> entrances = (entranceList.Get<FbNode>("entrance_templates") ?? new FbNode(EntranceSchemas.Templates)).Tables("data");
+		FbNode own = entrances.Find(x => x.Get<ushort>("wrestler_id") == wrestlerId);
+		if (own == null)
+		{
+			loggerBox.Text = "Wrestler " + wrestlerId + " has no entrance to copy.";
+			return;
+		}
+		FbNode profile = profiles.Tables("profiles").Find(x => x.Get<ushort>("roster_id") == wrestlerId);
+		int added = 0;
+		foreach (FbNode attire in profile == null ? new List<FbNode>() : profile.Tables("attire_table"))
+		{
+			ushort attireId = attire.Get<ushort>("roster_id");
+			if (attireId != wrestlerId && !entrances.Exists(x => x.Get<ushort>("wrestler_id") == attireId))
+			{
+				FbNode copy = own.Clone();
+				copy["wrestler_id"] = attireId;
+				copy["movie_wrestler_id"] = wrestlerId;
+				entrances.Add(copy);
+				added++;
+			}
+		}
+		TableStore.Save(EntranceSchemas.EntranceList);
+		loggerBox.Text = added + " attire entrances added for wrestler " + wrestlerId + ".";
 	}
 
 	[HandleProcessCorruptedStateExceptions]

@@ -20,6 +20,7 @@ namespace TRIBUTE2
             this.btn_MergeRosterFiles = new System.Windows.Forms.Button();
             this.btn_PropsMatchEditor = new System.Windows.Forms.Button();
             this.btn_MovesetImportExport = new System.Windows.Forms.Button();
+            this.btn_AdvancedEntranceAttiresFix = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -30,6 +31,7 @@ namespace TRIBUTE2
             this.panel_buttons.Controls.Add(this.btn_MergeRosterFiles);
             this.panel_buttons.Controls.Add(this.btn_PropsMatchEditor);
             this.panel_buttons.Controls.Add(this.btn_MovesetImportExport);
+            this.panel_buttons.Controls.Add(this.btn_AdvancedEntranceAttiresFix);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -72,6 +74,15 @@ namespace TRIBUTE2
             this.btn_MovesetImportExport.UseVisualStyleBackColor = true;
             this.btn_MovesetImportExport.Click += new System.EventHandler(this.btn_MovesetImportExport_Click);
             // 
+            // btn_AdvancedEntranceAttiresFix
+            // 
+            this.btn_AdvancedEntranceAttiresFix.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_AdvancedEntranceAttiresFix.Name = "btn_AdvancedEntranceAttiresFix";
+            this.btn_AdvancedEntranceAttiresFix.Size = new System.Drawing.Size(250, 39);
+            this.btn_AdvancedEntranceAttiresFix.Text = "ENTRANCES FOR ATTIRES";
+            this.btn_AdvancedEntranceAttiresFix.UseVisualStyleBackColor = true;
+            this.btn_AdvancedEntranceAttiresFix.Click += new System.EventHandler(this.btn_AdvancedEntranceAttiresFix_Click);
+            // 
             // loggerBox
             // 
             this.loggerBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
@@ -103,6 +114,7 @@ namespace TRIBUTE2
         private System.Windows.Forms.Button btn_MergeRosterFiles;
         private System.Windows.Forms.Button btn_PropsMatchEditor;
         private System.Windows.Forms.Button btn_MovesetImportExport;
+        private System.Windows.Forms.Button btn_AdvancedEntranceAttiresFix;
         private System.Windows.Forms.Label loggerBox;
     }
 }

@@ -44,5 +44,10 @@ namespace TRIBUTE2
         {
             new MovesetImportExport().ShowDialog();
         }
+
+        private void btn_AdvancedEntranceAttiresFix_Click(object sender, EventArgs e)
+        {
+            new AdvancedEntranceAttiresFix().ShowDialog();
+        }
     }
 }
