@@ -27,6 +27,8 @@ namespace TRIBUTE2
             this.btn_EditCharacterMapping = new System.Windows.Forms.Button();
             this.btn_EditFaceTextures = new System.Windows.Forms.Button();
             this.btn_AddAttire = new System.Windows.Forms.Button();
+            this.btn_MovesetImportExport = new System.Windows.Forms.Button();
+            this.btn_AdvancedEntranceAttiresFix = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -45,6 +47,8 @@ namespace TRIBUTE2
             this.panel_buttons.Controls.Add(this.btn_EditCharacterMapping);
             this.panel_buttons.Controls.Add(this.btn_EditFaceTextures);
             this.panel_buttons.Controls.Add(this.btn_AddAttire);
+            this.panel_buttons.Controls.Add(this.btn_MovesetImportExport);
+            this.panel_buttons.Controls.Add(this.btn_AdvancedEntranceAttiresFix);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -150,6 +154,24 @@ namespace TRIBUTE2
             this.btn_AddCustomNameplate.UseVisualStyleBackColor = true;
             this.btn_AddCustomNameplate.Click += new System.EventHandler(this.btn_AddCustomNameplate_Click);
             // 
+            // btn_MovesetImportExport
+            // 
+            this.btn_MovesetImportExport.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_MovesetImportExport.Name = "btn_MovesetImportExport";
+            this.btn_MovesetImportExport.Size = new System.Drawing.Size(250, 39);
+            this.btn_MovesetImportExport.Text = "MOVESET IMPORT / EXPORT";
+            this.btn_MovesetImportExport.UseVisualStyleBackColor = true;
+            this.btn_MovesetImportExport.Click += new System.EventHandler(this.btn_MovesetImportExport_Click);
+            // 
+            // btn_AdvancedEntranceAttiresFix
+            // 
+            this.btn_AdvancedEntranceAttiresFix.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_AdvancedEntranceAttiresFix.Name = "btn_AdvancedEntranceAttiresFix";
+            this.btn_AdvancedEntranceAttiresFix.Size = new System.Drawing.Size(250, 39);
+            this.btn_AdvancedEntranceAttiresFix.Text = "ENTRANCES FOR ATTIRES";
+            this.btn_AdvancedEntranceAttiresFix.UseVisualStyleBackColor = true;
+            this.btn_AdvancedEntranceAttiresFix.Click += new System.EventHandler(this.btn_AdvancedEntranceAttiresFix_Click);
+            // 
             // loggerBox
             // 
             this.loggerBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
@@ -188,6 +210,8 @@ namespace TRIBUTE2
         private System.Windows.Forms.Button btn_EditCharacterMapping;
         private System.Windows.Forms.Button btn_EditFaceTextures;
         private System.Windows.Forms.Button btn_AddAttire;
+        private System.Windows.Forms.Button btn_MovesetImportExport;
+        private System.Windows.Forms.Button btn_AdvancedEntranceAttiresFix;
         private System.Windows.Forms.Label loggerBox;
     }
 }

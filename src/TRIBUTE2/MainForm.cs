@@ -88,5 +88,15 @@ namespace TRIBUTE2
         {
             new AddAttireFREEVERSION().ShowDialog();
         }
+
+        private void btn_MovesetImportExport_Click(object sender, EventArgs e)
+        {
+            new MovesetImportExport().ShowDialog();
+        }
+
+        private void btn_AdvancedEntranceAttiresFix_Click(object sender, EventArgs e)
+        {
+            new AdvancedEntranceAttiresFix().ShowDialog();
+        }
     }
 }
