@@ -5,14 +5,19 @@
  * the click and check-change handlers. Toggling the vanilla GFX box decides which of two field
  * groups is editable and clears both, so the form offers either one vanilla GFX ID or the separate
  * custom graphics entries. The two "!" buttons only show explanatory message boxes. Disposal
- * releases the component container, if one exists, before the base form cleanup runs.
+ * releases the component container, if one exists, before the base form cleanup runs. ADD ARENA
+ * SLOT writes the arena into the ArenaData table and, for custom GFX, its entries into the Movies
+ * table; the profile buttons share ArenaManager's profile format (ArenaProfile).
  */
 #pragma warning disable CS0168, CS0219, CS0414, CS0616, CS1573, CS1574, CS1584, CS1591, CS1658, CS1712, CS4014, IDE0007, IDE0028, IDE0036, IDE0044, IDE0049, IDE0051, IDE0060, IDE1006 
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
+using SynoLinTools;
 
 namespace TRIBUTE2
 {
@@ -1514,6 +1519,286 @@ namespace TRIBUTE2
                 // On the finalizer path other managed objects may already be finalized, so only
                 // the base cleanup runs and the container is left alone.
                 base.Dispose(false);
+            }
+        }
+
+        // The six custom GFX entries: ID box, BK2 hash box, and the arena_gfx row field they fill.
+        private TextBox[][] CustomGfx()
+        {
+            return new[]
+            {
+                new[] { input_titantronID, input_titantronBK2Hash }, new[] { input_bannerID, input_bannerBK2Hash },
+                new[] { input_stageID, input_stageBK2Hash }, new[] { input_apronID, input_apronBK2Hash },
+                new[] { input_barricadeID, input_barricadeBK2Hash }, new[] { input_transitionID, input_transitionBK2Hash },
+            };
+        }
+
+        private static readonly string[] GfxRowFields = { "titantronId", "bannerId", "stageId", "apronId", "barricadeId", "transitionId" };
+
+        private static FbNode Child(FbNode node, string field, FbSchema schema)
+        {
+            if (node[field] == null)
+            {
+                node[field] = new FbNode(schema);
+            }
+            return (FbNode)node[field];
+        }
+
+        /// <summary>
+        /// Adds the arena, or overwrites the one with the same ID. It starts from the template
+        /// arena when Template ID is given, else from an empty record with the chosen venue type;
+        /// the form's values go over it. With vanilla GFX the arena takes the vanilla GFX ID; else
+        /// it takes its own ID as GFX ID, and the six custom entries go into the Movies table's GFX
+        /// list with the arena's GFX row. Every box is parsed before any table changes.
+        /// </summary>
+        private void btn_AddArenaSlot_Click(object sender, EventArgs e)
+        {
+            ushort arenaId, templateId = 0;
+            if (!ushort.TryParse(input_arenaID.Text.Trim(), out arenaId))
+            {
+                loggerBox.Text = "Arena ID must be a whole number from 0 to 65535.";
+                return;
+            }
+            if (input_templateID.Text.Trim() != "" && !ushort.TryParse(input_templateID.Text.Trim(), out templateId))
+            {
+                loggerBox.Text = "Template ID must be a whole number from 0 to 65535.";
+                return;
+            }
+            string error;
+            Dictionary<string, string> profile = ArenaProfile.Read(this, ArenaProfile.AddArenaSlotColumn, out error);
+            if (profile == null)
+            {
+                loggerBox.Text = error;
+                return;
+            }
+            TextBox[][] gfx = CustomGfx();
+            uint[] ids = new uint[6];
+            ulong[] videos = new ulong[6];
+            for (int i = 0; i < 6 && !cb_useVanillaGFX.Checked; i++)
+            {
+                if (!uint.TryParse(gfx[i][0].Text.Trim(), out ids[i]))
+                {
+                    loggerBox.Text = "Each custom GFX ID must be a whole number (or press Auto-Assign).";
+                    return;
+                }
+                if (gfx[i][1].Text.Trim() != "" && !ulong.TryParse(gfx[i][1].Text.Trim(), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out videos[i]))
+                {
+                    loggerBox.Text = "Each BK2 hash must be a file ID in hex.";
+                    return;
+                }
+            }
+            FbNode root = TableStore.Open(ArenaSchemas.ArenaData, "Select the ArenaData file");
+            FbNode movies = cb_useVanillaGFX.Checked || root == null ? null : TableStore.Open(MovieSchemas.Movies, "Select the Movies file");
+            if (root == null || (movies == null && !cb_useVanillaGFX.Checked))
+            {
+                return;
+            }
+            List<FbNode> arenas = root.Tables("arenaList");
+            FbNode template = arenas.FirstOrDefault(a => a.Get<ushort>("arenaId") == templateId);
+            if (input_templateID.Text.Trim() != "" && template == null)
+            {
+                loggerBox.Text = "Template arena " + templateId + " is not in the table.";
+                return;
+            }
+            FbNode arena = input_templateID.Text.Trim() != "" ? template.Clone() : new FbNode(ArenaSchemas.Arena);
+            if (!cb_useVanillaGFX.Checked)
+            {
+                profile["gfxId"] = arenaId.ToString();
+            }
+            error = ArenaProfile.Apply(profile, arena);
+            if (error != null)
+            {
+                loggerBox.Text = error;
+                return;
+            }
+            int existing = arenas.FindIndex(a => a.Get<ushort>("arenaId") == arenaId);
+            if (existing >= 0)
+            {
+                arenas[existing] = arena;
+            }
+            else
+            {
+                arenas.Add(arena);
+            }
+            TableStore.Save(ArenaSchemas.ArenaData);
+            if (movies != null)
+            {
+                List<FbNode> list = Child(movies, "gfx_listing", MovieSchemas.GFXList).Tables("data");
+                List<FbNode> rows = Child(movies, "arena_gfx", MovieSchemas.Arena).Tables("data");
+                FbNode row = rows.FirstOrDefault(r => r.Get<ushort>("arenaId") == arenaId);
+                if (row == null)
+                {
+                    row = new FbNode(MovieSchemas.ArenaIds);
+                    row["arenaId"] = arenaId;
+                    rows.Add(row);
+                }
+                for (int i = 0; i < 6; i++)
+                {
+                    FbNode entry = list.FirstOrDefault(x => x.Get<uint>("id") == ids[i]);
+                    if (entry == null)
+                    {
+                        entry = new FbNode(MovieSchemas.List);
+                        entry["id"] = ids[i];
+                        list.Add(entry);
+                    }
+                    entry["videoHash"] = videos[i];
+                    row[GfxRowFields[i]] = ids[i];
+                }
+                TableStore.Save(MovieSchemas.Movies);
+            }
+            loggerBox.Text = (existing >= 0 ? "Overwrote arena " : "Added arena ") + arenaId + (movies != null ? " with its custom GFX." : ".");
+        }
+
+        /// <summary>Writes the form as the profile named in FILENAME (same format as ArenaManager's Export).</summary>
+        private void btn_ExportFile_Click(object sender, EventArgs e)
+        {
+            string error;
+            Dictionary<string, string> profile = ArenaProfile.Read(this, ArenaProfile.AddArenaSlotColumn, out error);
+            if (input_filename.Text.Trim() == "" || profile == null)
+            {
+                loggerBox.Text = error ?? "Type a file name (no path, no extension) first.";
+                return;
+            }
+            ArenaProfile.Save(input_filename.Text.Trim(), profile);
+            loggerBox.Text = "Saved " + ArenaProfile.PathOf(input_filename.Text.Trim());
+        }
+
+        /// <summary>Fills the form from the profile named in FILENAME, the vanilla GFX switch first.</summary>
+        private void btn_ImportFile_Click(object sender, EventArgs e)
+        {
+            string path = ArenaProfile.PathOf(input_filename.Text.Trim());
+            if (input_filename.Text.Trim() == "" || !System.IO.File.Exists(path))
+            {
+                loggerBox.Text = "No profile " + path;
+                return;
+            }
+            ArenaProfile.Fill(this, ArenaProfile.AddArenaSlotColumn, ArenaProfile.Load(path));
+            loggerBox.Text = "Loaded " + path;
+        }
+
+        /// <summary>Puts unused GFX IDs (after the GFX list's highest) into the enabled custom ID boxes.</summary>
+        private void btn_autoAssign_Click(object sender, EventArgs e)
+        {
+            if (cb_useVanillaGFX.Checked)
+            {
+                loggerBox.Text = "Auto-Assign fills the custom GFX IDs: untick Use Vanilla GFX first.";
+                return;
+            }
+            FbNode movies = TableStore.Open(MovieSchemas.Movies, "Select the Movies file");
+            if (movies == null)
+            {
+                return;
+            }
+            FbNode gfxList = (FbNode)movies["gfx_listing"];
+            uint next = gfxList == null ? 1 : gfxList.Tables("data").Select(x => x.Get<uint>("id")).DefaultIfEmpty(0u).Max() + 1;
+            foreach (TextBox[] pair in CustomGfx().Where(p => p[0].Enabled))
+            {
+                pair[0].Text = (next++).ToString();
+            }
+            loggerBox.Text = "Assigned unused GFX IDs.";
+        }
+
+        private void btn_Open_ArenaLogoHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_logoHash);
+        }
+
+        private void btn_Open_ArenaThumbnailHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_arenaThumbnailHash);
+        }
+
+        private void btn_Open_UniverseBGHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_universeBGHash);
+        }
+
+        private void btn_Open_ReplayHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_replayHash);
+        }
+
+        private void btn_Open_ResultHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_resultHash);
+        }
+
+        private void btn_Open_ArenaDefHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_ArenaDefHash);
+        }
+
+        private void btn_Open_PostProcessHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_postProcessHash);
+        }
+
+        private void btn_Open_MatchupHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_matchupHash);
+        }
+
+        private void btn_Open_NameplateHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_nameplateHash);
+        }
+
+        private void btn_Open_LocatorHash_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_locatorHash);
+        }
+
+        private void btn_Open_ParticleSet_Click(object sender, EventArgs e)
+        {
+            Form_OpenHashFile.OpenID(ref input_ParticleSetHash);
+        }
+
+        // The BK2 boxes are disabled in vanilla GFX mode, while their buttons are not: skip then.
+        private void btn_Open_TitantronBK2_Click(object sender, EventArgs e)
+        {
+            if (input_titantronBK2Hash.Enabled)
+            {
+                Form_OpenHashFile.OpenID(ref input_titantronBK2Hash);
+            }
+        }
+
+        private void btn_Open_BannerBK2_Click(object sender, EventArgs e)
+        {
+            if (input_bannerBK2Hash.Enabled)
+            {
+                Form_OpenHashFile.OpenID(ref input_bannerBK2Hash);
+            }
+        }
+
+        private void btn_Open_ApronBK2_Click(object sender, EventArgs e)
+        {
+            if (input_apronBK2Hash.Enabled)
+            {
+                Form_OpenHashFile.OpenID(ref input_apronBK2Hash);
+            }
+        }
+
+        private void btn_Open_StageBK2_Click(object sender, EventArgs e)
+        {
+            if (input_stageBK2Hash.Enabled)
+            {
+                Form_OpenHashFile.OpenID(ref input_stageBK2Hash);
+            }
+        }
+
+        private void btn_Open_BarricadeBK2_Click(object sender, EventArgs e)
+        {
+            if (input_barricadeBK2Hash.Enabled)
+            {
+                Form_OpenHashFile.OpenID(ref input_barricadeBK2Hash);
+            }
+        }
+
+        private void btn_Open_TransitionBK2_Click(object sender, EventArgs e)
+        {
+            if (input_transitionBK2Hash.Enabled)
+            {
+                Form_OpenHashFile.OpenID(ref input_transitionBK2Hash);
             }
         }
     }
