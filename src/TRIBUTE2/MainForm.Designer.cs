@@ -18,6 +18,7 @@ namespace TRIBUTE2
             this.panel_buttons = new System.Windows.Forms.FlowLayoutPanel();
             this.btn_LoadGameFolder = new System.Windows.Forms.Button();
             this.btn_MergeRosterFiles = new System.Windows.Forms.Button();
+            this.btn_ArenaManager = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -26,6 +27,7 @@ namespace TRIBUTE2
             // 
             this.panel_buttons.Controls.Add(this.btn_LoadGameFolder);
             this.panel_buttons.Controls.Add(this.btn_MergeRosterFiles);
+            this.panel_buttons.Controls.Add(this.btn_ArenaManager);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -49,6 +51,15 @@ namespace TRIBUTE2
             this.btn_MergeRosterFiles.Text = "MERGE UPDATE FILES";
             this.btn_MergeRosterFiles.UseVisualStyleBackColor = true;
             this.btn_MergeRosterFiles.Click += new System.EventHandler(this.btn_MergeRosterFiles_Click);
+            // 
+            // btn_ArenaManager
+            // 
+            this.btn_ArenaManager.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_ArenaManager.Name = "btn_ArenaManager";
+            this.btn_ArenaManager.Size = new System.Drawing.Size(250, 39);
+            this.btn_ArenaManager.Text = "ARENA MANAGER";
+            this.btn_ArenaManager.UseVisualStyleBackColor = true;
+            this.btn_ArenaManager.Click += new System.EventHandler(this.btn_ArenaManager_Click);
             // 
             // loggerBox
             // 
@@ -79,6 +90,7 @@ namespace TRIBUTE2
         private System.Windows.Forms.FlowLayoutPanel panel_buttons;
         private System.Windows.Forms.Button btn_LoadGameFolder;
         private System.Windows.Forms.Button btn_MergeRosterFiles;
+        private System.Windows.Forms.Button btn_ArenaManager;
         private System.Windows.Forms.Label loggerBox;
     }
 }

@@ -34,5 +34,10 @@ namespace TRIBUTE2
         {
             new MergeRosterFiles().ShowDialog();
         }
+
+        private void btn_ArenaManager_Click(object sender, EventArgs e)
+        {
+            new ArenaManager().ShowDialog();
+        }
     }
 }
