@@ -29,6 +29,7 @@ namespace TRIBUTE2
             this.btn_AddAttire = new System.Windows.Forms.Button();
             this.btn_MovesetImportExport = new System.Windows.Forms.Button();
             this.btn_AdvancedEntranceAttiresFix = new System.Windows.Forms.Button();
+            this.btn_ArenaManager = new System.Windows.Forms.Button();
             this.loggerBox = new System.Windows.Forms.Label();
             this.panel_buttons.SuspendLayout();
             this.SuspendLayout();
@@ -49,6 +50,7 @@ namespace TRIBUTE2
             this.panel_buttons.Controls.Add(this.btn_AddAttire);
             this.panel_buttons.Controls.Add(this.btn_MovesetImportExport);
             this.panel_buttons.Controls.Add(this.btn_AdvancedEntranceAttiresFix);
+            this.panel_buttons.Controls.Add(this.btn_ArenaManager);
             this.panel_buttons.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_buttons.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panel_buttons.Name = "panel_buttons";
@@ -172,6 +174,15 @@ namespace TRIBUTE2
             this.btn_AdvancedEntranceAttiresFix.UseVisualStyleBackColor = true;
             this.btn_AdvancedEntranceAttiresFix.Click += new System.EventHandler(this.btn_AdvancedEntranceAttiresFix_Click);
             // 
+            // btn_ArenaManager
+            // 
+            this.btn_ArenaManager.Font = new System.Drawing.Font("Microsoft YaHei", 10.2F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_ArenaManager.Name = "btn_ArenaManager";
+            this.btn_ArenaManager.Size = new System.Drawing.Size(250, 39);
+            this.btn_ArenaManager.Text = "ARENA MANAGER";
+            this.btn_ArenaManager.UseVisualStyleBackColor = true;
+            this.btn_ArenaManager.Click += new System.EventHandler(this.btn_ArenaManager_Click);
+            // 
             // loggerBox
             // 
             this.loggerBox.BackColor = System.Drawing.SystemColors.ControlLightLight;
@@ -212,6 +223,7 @@ namespace TRIBUTE2
         private System.Windows.Forms.Button btn_AddAttire;
         private System.Windows.Forms.Button btn_MovesetImportExport;
         private System.Windows.Forms.Button btn_AdvancedEntranceAttiresFix;
+        private System.Windows.Forms.Button btn_ArenaManager;
         private System.Windows.Forms.Label loggerBox;
     }
 }

@@ -98,5 +98,10 @@ namespace TRIBUTE2
         {
             new AdvancedEntranceAttiresFix().ShowDialog();
         }
+
+        private void btn_ArenaManager_Click(object sender, EventArgs e)
+        {
+            new ArenaManager().ShowDialog();
+        }
     }
 }
