@@ -1063,10 +1063,9 @@ namespace TRIBUTE2
             #region Start
 
             // The relative path resolves against the process's current directory. When it is
-            // absent and no temp folder was chosen yet, the user picks a root file and a temp
-            // folder, which are stored in AppContext for the rest of the run; the later steps
-            // write under FileSystem.OutputDLCTempFolder, which returns that temp folder.
-            if (AppContext.selectedDLCTempFolder == null && !Directory.Exists(@"Output\DLC25\PC"))
+            // absent, the user picks a root file and a temp folder, which are stored in
+            // AppContext, while the later steps write under FileSystem.OutputDLCTempFolder.
+            if (!Directory.Exists(@"Output\DLC25\PC"))
             {
                 DialogResult result33 = MessageBox.Show("Output folder not found. Choose where to export your DLC to:", "Choose export root folder", MessageBoxButtons.OKCancel);
                 if (result33 == DialogResult.OK)
