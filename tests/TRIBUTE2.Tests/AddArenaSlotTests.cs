@@ -151,9 +151,9 @@ namespace TRIBUTE2.Tests
             File.WriteAllText(Path.Combine(game, "4660"), "");
             var form = new AddArenaSlot();
 
-            ArenaManagerTests.Choosing(Path.Combine(game, "4660"), () => Ui.Click(form, "btn_Open_UniverseBGHash_Click"));
+            Ui.Choosing(Path.Combine(game, "4660"), () => Ui.Click(form, "btn_Open_UniverseBGHash_Click"));
             Ui.Get<CheckBox>(form, "cb_useVanillaGFX").Checked = true;
-            ArenaManagerTests.Choosing(Path.Combine(game, "4660"), () => Ui.Click(form, "btn_Open_TitantronBK2_Click"));
+            Ui.Choosing(Path.Combine(game, "4660"), () => Ui.Click(form, "btn_Open_TitantronBK2_Click"));
 
             Assert.Equal("1234", Ui.Get<TextBox>(form, "input_universeBGHash").Text);
             Assert.Equal("", Ui.Get<TextBox>(form, "input_titantronBK2Hash").Text);

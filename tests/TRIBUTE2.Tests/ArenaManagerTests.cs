@@ -32,35 +32,6 @@ namespace TRIBUTE2.Tests
             return path;
         }
 
-        // Runs the action and answers the file dialog it shows with this file-name text, through
-        // the fields of Mono's managed dialog; several names go in quotes.
-        internal static void Choosing(string fileNames, Action action)
-        {
-            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                if (dialog != null)
-                {
-                    timer.Stop();
-                    var owner = (FileDialog)dialog.GetType().GetField("owner", Private).GetValue(dialog);
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(owner)).Text = fileNames;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(owner)).PerformClick();
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Stop();
-                timer.Dispose();
-            }
-        }
-
         internal static List<FbNode> Reread(string path)
         {
             return FbCodec.Read(File.ReadAllBytes(path), ArenaSchemas.ArenaData).Tables("arenaList");
@@ -194,7 +165,7 @@ namespace TRIBUTE2.Tests
             ArenaProfile.Save(b, new Dictionary<string, string> { { "arenaId", "44" }, { "stageGeo", "6" } });
             ArenaProfile.Save(bad, new Dictionary<string, string> { { "arenaId", "45" }, { "stageGeo", "300" } });
 
-            Choosing($"\"{a}.json\" \"{b}.json\" \"{bad}.json\"", () => Ui.Click(form, "btn_bulkImport_Click"));
+            Ui.Choosing($"\"{a}.json\" \"{b}.json\" \"{bad}.json\"", () => Ui.Click(form, "btn_bulkImport_Click"));
 
             Assert.Equal(new[] { "10:5", "44:6" }, Reread(path).Select(x => x.Get<ushort>("arenaId") + ":" + x.Get<byte>("stageGeo")));
             Assert.Contains("Stage Geometry must be a whole number from 0 to 255.", Ui.Get<Label>(form, "loggerBox").Text);

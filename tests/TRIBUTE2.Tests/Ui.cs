@@ -1,6 +1,6 @@
 /*
  * Test helpers: reach a form's designer controls and click handlers by name, as the program's
- * own wiring does, and answer the message boxes a handler shows.
+ * own wiring does, and answer the message boxes and file dialogs a handler shows.
  */
 using System;
 using System.Linq;
@@ -35,6 +35,35 @@ namespace TRIBUTE2.Tests
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     box.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        // Runs the action and answers the file dialog it shows with this file-name text, through
+        // the fields of Mono's managed dialog; several names go in quotes.
+        public static void Choosing(string fileNames, Action action)
+        {
+            const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dialog != null)
+                {
+                    timer.Stop();
+                    var owner = (FileDialog)dialog.GetType().GetField("owner", Private).GetValue(dialog);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(owner)).Text = fileNames;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(owner)).PerformClick();
                 }
             };
             timer.Start();
