@@ -107,7 +107,7 @@ namespace TRIBUTE2
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_profiles.Items.Count > 0) { list_profiles.SelectedIndex = 0; }
             var _qres = list_profiles.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = list_profiles.Items.IndexOf(_qres.FirstOrDefault());
+            int itemToFollow = _qres.Any() ? list_profiles.Items.IndexOf(_qres.First()) : -1;
             if (itemToFollow >= 0) { list_profiles.SelectedIndex = itemToFollow; }
         }
 

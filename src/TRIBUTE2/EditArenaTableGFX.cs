@@ -187,7 +187,7 @@ namespace TRIBUTE2
 			string searchQuery = input_searchBox.Text;
 			if (searchQuery == "" && list_GFXEntries.Items.Count > 0) { list_GFXEntries.SelectedIndex = 0; }
 			var _qres = list_GFXEntries.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-			int itemToFollow = list_GFXEntries.Items.IndexOf(_qres.FirstOrDefault());
+			int itemToFollow = _qres.Any() ? list_GFXEntries.Items.IndexOf(_qres.First()) : -1;
 			if (itemToFollow >= 0) { list_GFXEntries.SelectedIndex = itemToFollow; }
 		}
 

@@ -53,7 +53,7 @@ namespace TRIBUTE2
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_faceTextures.Items.Count > 0) { list_faceTextures.SelectedIndex = 0; }
             var _qres = list_faceTextures.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = list_faceTextures.Items.IndexOf(_qres.FirstOrDefault());
+            int itemToFollow = _qres.Any() ? list_faceTextures.Items.IndexOf(_qres.First()) : -1;
             if (itemToFollow >= 0) { list_faceTextures.SelectedIndex = itemToFollow; }
         }
 

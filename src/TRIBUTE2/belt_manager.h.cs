@@ -441,7 +441,7 @@ namespace TRIBUTE2 {
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_charMaps.Items.Count > 0) { list_charMaps.SelectedIndex = 0; }
             var _qres = list_charMaps.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = list_charMaps.Items.IndexOf(_qres.FirstOrDefault());
+            int itemToFollow = _qres.Any() ? list_charMaps.Items.IndexOf(_qres.First()) : -1;
             if (itemToFollow >= 0) { list_charMaps.SelectedIndex = itemToFollow; }
         }
 

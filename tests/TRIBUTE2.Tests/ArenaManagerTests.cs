@@ -63,6 +63,8 @@ namespace TRIBUTE2.Tests
             Ui.Get<TextBox>(form, "input_searchBox").Text = "2";
 
             Assert.Equal("120", Ui.Get<ListBox>(form, "list_arenaProfiles").SelectedItem);
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
+            Assert.Equal("120", Ui.Get<ListBox>(form, "list_arenaProfiles").SelectedItem);
         }
 
         [Fact]

@@ -53,6 +53,8 @@ namespace TRIBUTE2.Tests
             Ui.Get<TextBox>(form, "input_searchBox").Text = "NAME 4";
 
             Assert.Equal(1, Ui.Get<ListBox>(form, "list_charMaps").SelectedIndex);
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
+            Assert.Equal(1, Ui.Get<ListBox>(form, "list_charMaps").SelectedIndex);
         }
 
         [Fact]

@@ -67,6 +67,8 @@ namespace TRIBUTE2.Tests
             Ui.Get<TextBox>(form, "input_searchBox").Text = "anim 9";
 
             Assert.Equal(1, Ui.Get<ListBox>(form, "list_profiles").SelectedIndex);
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
+            Assert.Equal(1, Ui.Get<ListBox>(form, "list_profiles").SelectedIndex);
         }
 
         [Fact]

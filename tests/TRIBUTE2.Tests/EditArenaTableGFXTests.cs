@@ -94,6 +94,8 @@ namespace TRIBUTE2.Tests
             var form = LoadedForm();
             Type(form, "input_searchBox", "10");
             Assert.Equal("100", Ui.Get<ListBox>(form, "list_GFXEntries").SelectedItem);
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
+            Assert.Equal("100", Ui.Get<ListBox>(form, "list_GFXEntries").SelectedItem);
 
             Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btn_removeSelected_Click"));
 

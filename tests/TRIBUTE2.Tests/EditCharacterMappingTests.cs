@@ -44,6 +44,7 @@ namespace TRIBUTE2.Tests
             string path = Table(new[] { 10, 1 }, new[] { 20, 2 });
             var form = Loaded();
             Ui.Get<TextBox>(form, "input_searchBox").Text = "20 -";
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
             Ui.Click(form, "btn_EditSelected_Click");
             Assert.Equal("20", Ui.Get<TextBox>(form, "input_wrestlerID").Text);
             Ui.Get<TextBox>(form, "input_attireMDL").Text = "ABCDEF0123";

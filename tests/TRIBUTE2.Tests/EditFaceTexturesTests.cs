@@ -49,6 +49,7 @@ namespace TRIBUTE2.Tests
             string path = Table();
             var form = Loaded();
             Ui.Get<TextBox>(form, "input_searchBox").Text = "5";
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
             Ui.Click(form, "btn_EditSelected_Click");
             Assert.Equal("2", Ui.Get<TextBox>(form, "input_numAttires").Text);
             Ui.Get<TextBox>(form, "input_numAttires").Text = "3";

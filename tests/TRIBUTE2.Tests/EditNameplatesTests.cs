@@ -48,6 +48,18 @@ namespace TRIBUTE2.Tests
         }
 
         [Fact]
+        public void SearchSelectsTheMatchAndKeepsItWhenNothingMatches()
+        {
+            var form = FormOverUiG();
+            var list = Ui.Get<ListBox>(form, "list_GFXEntries");
+
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "PLAY";
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
+
+            Assert.Equal(1, list.SelectedIndex);
+        }
+
+        [Fact]
         public void RefusesThePlaceholderEntry()
         {
             var form = FormOverUiG();

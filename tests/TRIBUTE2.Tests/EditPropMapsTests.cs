@@ -65,6 +65,8 @@ namespace TRIBUTE2.Tests
             Ui.Get<TextBox>(form, "input_searchBox").Text = "CHA";
 
             Assert.Equal(1, Ui.Get<ListBox>(form, "list_propsAssetMappings").SelectedIndex);
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
+            Assert.Equal(1, Ui.Get<ListBox>(form, "list_propsAssetMappings").SelectedIndex);
         }
 
         [Fact]

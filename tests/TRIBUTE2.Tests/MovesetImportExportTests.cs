@@ -67,6 +67,8 @@ namespace TRIBUTE2.Tests
 
             Assert.Equal(new object[] { "10", "20" }, list.Items.Cast<object>().ToArray());
             Assert.Equal(1, list.SelectedIndex);
+            Ui.Get<TextBox>(form, "input_searchBox").Text = "zzz";
+            Assert.Equal(1, list.SelectedIndex);
         }
 
         [Fact]
