@@ -32,14 +32,21 @@ namespace TRIBUTE2
             return entry["render_list"] as List<FbNode> ?? new List<FbNode>();
         }
 
-        /// <summary>Lists one item per FaceTex in file order, so list index n is entry n.</summary>
+        /// <summary>
+        /// Lists one item per FaceTex in file order, so list index n is entry n. LastDirFT follows
+        /// the file dialog only when it was shown, not on the refresh after a change.
+        /// </summary>
         private void btn_LoadCharMaps_Click(object sender, EventArgs e)
         {
+            bool asked = TableStore.Get(RosterSchemas.FaceTextures) == null;
             if (TableStore.Open(RosterSchemas.FaceTextures, "Select the FaceTextures file", StaticPropertiesFT.LastDirFT) == null)
             {
                 return;
             }
-            StaticPropertiesFT.LastDirFT = Path.GetDirectoryName(TableStore.PathOf(RosterSchemas.FaceTextures));
+            if (asked)
+            {
+                StaticPropertiesFT.LastDirFT = Path.GetDirectoryName(TableStore.PathOf(RosterSchemas.FaceTextures));
+            }
             list_faceTextures.Items.Clear();
             foreach (FbNode entry in Entries())
             {

@@ -63,6 +63,26 @@ namespace TRIBUTE2.Tests
         }
 
         [Fact]
+        public void ARenderBrowseAfterASaveStartsInTheFolderOfTheLastRenderPicked()
+        {
+            Table();
+            var form = Loaded();
+            string renders = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            File.WriteAllText(Path.Combine(renders, "12"), "");
+            File.WriteAllText(Path.Combine(renders, "13"), "");
+            Ui.Get<ListBox>(form, "list_faceTextures").SelectedIndex = 0;
+            Ui.Click(form, "btn_EditSelected_Click");
+            Ui.Choosing(Path.Combine(renders, "12"), () => Ui.Click(form, "btn_render0_Click"));
+            Ui.Click(form, "btn_SaveChanges_Click");
+
+            string shown = Ui.Choosing(Path.Combine(renders, "13"), () => Ui.Click(form, "btn_render1_Click"));
+
+            Assert.Equal(renders, shown);
+            Assert.Equal("C", Ui.Get<TextBox>(form, "input_render0").Text);
+            Assert.Equal("D", Ui.Get<TextBox>(form, "input_render1").Text);
+        }
+
+        [Fact]
         public void SaveAsNewAppendsButRefusesAWrestlerWithFaceTextures()
         {
             string path = Table();

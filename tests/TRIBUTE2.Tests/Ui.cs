@@ -50,10 +50,12 @@ namespace TRIBUTE2.Tests
         }
 
         // Runs the action and answers the file dialog it shows with this file-name text, through
-        // the fields of Mono's managed dialog; several names go in quotes.
-        public static void Choosing(string fileNames, Action action)
+        // the fields of Mono's managed dialog; several names go in quotes. Gives the folder the
+        // dialog started in.
+        public static string Choosing(string fileNames, Action action)
         {
             const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+            string shown = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
@@ -62,6 +64,7 @@ namespace TRIBUTE2.Tests
                 {
                     timer.Stop();
                     var owner = (FileDialog)dialog.GetType().GetField("owner", Private).GetValue(dialog);
+                    shown = owner.InitialDirectory;
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(owner)).Text = fileNames;
                     ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(owner)).PerformClick();
                 }
@@ -76,6 +79,7 @@ namespace TRIBUTE2.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            return shown;
         }
     }
 }
