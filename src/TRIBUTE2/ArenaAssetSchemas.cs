@@ -3,8 +3,9 @@
  * vtable offset 4 + 2n): Match (matchup screens, EditMatchups), Def.Arena (arena definitions,
  * ArenaDefBuilder) and Pre.Arena (arena preloads, EditPreload). A slot Module1 leaves unrecorded
  * but that must exist to keep the numbering is an inferred ulong, so a scalar there is written
- * back as loaded. Tables whose fields Module1 never reads have no fields here, so their contents
- * are not kept. Leaf schemas come first, because static fields are initialised in text order.
+ * back as loaded. Tables whose fields Module1 never reads have no fields here; the table layer
+ * writes them back as loaded. Leaf schemas come first, because static fields are initialised in
+ * text order.
  */
 using System.Collections.Generic;
 
@@ -85,7 +86,7 @@ namespace TRIBUTE2
 
         public static readonly FbSchema CoreData = new FbSchema("Pre.Core_Data", F("definitions", FbKind.Table, Definitions));
 
-        // The other members of the union: Module1 records too little of them to write them back.
+        // The other members of the union: Module1 records none of their fields; they are written back as loaded.
         public static readonly FbSchema Unrecorded = new FbSchema("Pre.Unrecorded");
 
         // Pre.Variables tags (M1.17:194-255).

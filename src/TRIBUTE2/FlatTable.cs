@@ -4,13 +4,18 @@
  * file identifier. A schema lists a table's fields by slot (field n sits at vtable offset 4 + 2n);
  * a node holds one value per slot, null when the file leaves the field out. The writer emits
  * exactly the fields that are present, zeros included, so a read file writes back the same
- * fields. Fields beyond a schema's slots are not kept. A union value is a Table field whose
- * schema the reader picks from the type tag in the field before it; the writer needs no more,
- * since each node carries its own schema.
+ * fields. A union value is a Table field whose schema the reader picks from the type tag in the
+ * field before it; the writer needs no more, since each node carries its own schema.
+ * A node read from a file remembers where its table stands there. A table that still holds what
+ * it was read with, down to every table below it, is written back as loaded, with the slots and
+ * sub-tables that its schema does not name: the writer carries the loaded bytes from the lowest
+ * such table (or its vtable) to the end of the file into the end of the new one, and points at
+ * the table there. A changed table is written from its schema, so a slot it does not name is lost.
  */
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace TRIBUTE2
 {
@@ -68,6 +73,8 @@ namespace TRIBUTE2
     {
         public readonly FbSchema Schema;
         public readonly object[] Values;    // null = absent in the file
+        internal ByteBuffer Origin;         // the file the node was read from, and its table there
+        internal int Position;
 
         public FbNode(FbSchema schema)
         {
@@ -109,7 +116,7 @@ namespace TRIBUTE2
 
         public FbNode Clone()
         {
-            var copy = new FbNode(Schema);
+            var copy = new FbNode(Schema) { Origin = Origin, Position = Position };
             for (int i = 0; i < Values.Length; i++)
             {
                 object v = Values[i];
@@ -157,15 +164,106 @@ namespace TRIBUTE2
 
         public static byte[] Write(FbNode root)
         {
+            var unchanged = new Dictionary<FbNode, bool>();
+            if (Unchanged(root, unchanged))
+            {
+                return root.Origin.ToFullArray();
+            }
             var b = new FlatBufferBuilder(1024) { ForceDefaults = true };
-            b.Finish(WriteTable(b, root));
+            var carried = new Dictionary<FbNode, int>();
+            var kept = new List<FbNode>();
+            Keep(root, unchanged, kept);
+            foreach (var file in kept.GroupBy(n => n.Origin))
+            {
+                int start = file.Min(n => Math.Min(n.Position, n.Position - file.Key.GetInt(n.Position))) & ~7;
+                b.Prep(8, file.Key.Length - start);
+                b.Put(file.Key.ToArraySegment(start, file.Key.Length - start));
+                foreach (FbNode n in file)
+                {
+                    carried[n] = b.Offset - (n.Position - start);
+                }
+            }
+            b.Finish(WriteTable(b, root, carried));
             return b.SizedByteArray();
+        }
+
+        // The highest tables below root, root included, that are written back as loaded.
+        private static void Keep(FbNode node, Dictionary<FbNode, bool> unchanged, List<FbNode> kept)
+        {
+            if (Unchanged(node, unchanged))
+            {
+                kept.Add(node);
+                return;
+            }
+            foreach (object v in node.Values)
+            {
+                if (v is FbNode child)
+                {
+                    Keep(child, unchanged, kept);
+                }
+                else if (v is List<FbNode> children)
+                {
+                    children.ForEach(n => Keep(n, unchanged, kept));
+                }
+            }
+        }
+
+        // Whether a node still holds what its table in the loaded file holds, in every slot its
+        // schema names, and every table below it is the one loaded there and unchanged too.
+        private static bool Unchanged(FbNode node, Dictionary<FbNode, bool> memo)
+        {
+            bool same;
+            if (node.Origin == null)
+            {
+                return false;
+            }
+            if (memo.TryGetValue(node, out same))
+            {
+                return same;
+            }
+            var t = new Table(node.Position, node.Origin);
+            same = true;
+            for (int i = 0; same && i < node.Values.Length; i++)
+            {
+                int o = t.__offset(4 + 2 * i);
+                object v = node.Values[i];
+                FbField f = node.Schema.Fields[i];
+                if (o == 0 || v == null)
+                {
+                    same = o == 0 && v == null;
+                }
+                else if (f.Kind == FbKind.Table)
+                {
+                    same = Loaded((FbNode)v, t, t.__indirect(t.bb_pos + o), memo);
+                }
+                else if (f.Kind == FbKind.VecTable)
+                {
+                    var list = (List<FbNode>)v;
+                    same = list.Count == t.__vector_len(o);
+                    for (int j = 0; same && j < list.Count; j++)
+                    {
+                        same = Loaded(list[j], t, t.__indirect(t.__vector(o) + 4 * j), memo);
+                    }
+                }
+                else
+                {
+                    object read = ReadField(t, o, f);
+                    same = v is IList list ? list.Cast<object>().SequenceEqual(((IList)read).Cast<object>()) : v.Equals(read);
+                }
+            }
+            memo[node] = same;
+            return same;
+        }
+
+        private static bool Loaded(FbNode child, Table parent, int position, Dictionary<FbNode, bool> memo)
+        {
+            return child.Origin == parent.bb && child.Position == position && Unchanged(child, memo);
         }
 
         private static FbNode ReadTable(ByteBuffer bb, int pos, FbSchema schema)
         {
             var t = new Table(pos, bb);
-            var node = new FbNode(schema);
+            var node = new FbNode(schema) { Origin = bb, Position = pos };
             for (int i = 0; i < schema.Fields.Length; i++)
             {
                 int o = t.__offset(4 + 2 * i);
@@ -218,15 +316,20 @@ namespace TRIBUTE2
             return list;
         }
 
-        private static int WriteTable(FlatBufferBuilder b, FbNode node)
+        private static int WriteTable(FlatBufferBuilder b, FbNode node, Dictionary<FbNode, int> carried)
         {
+            int at;
+            if (carried.TryGetValue(node, out at))
+            {
+                return at;
+            }
             FbField[] fields = node.Schema.Fields;
             var offsets = new int[fields.Length];
             for (int i = 0; i < fields.Length; i++)
             {
                 if (node.Values[i] != null && fields[i].Kind >= FbKind.String)
                 {
-                    offsets[i] = WriteChild(b, fields[i].Kind, node.Values[i]);
+                    offsets[i] = WriteChild(b, fields[i].Kind, node.Values[i], carried);
                 }
             }
             b.StartTable(fields.Length);
@@ -253,18 +356,18 @@ namespace TRIBUTE2
             return b.EndTable();
         }
 
-        private static int WriteChild(FlatBufferBuilder b, FbKind kind, object v)
+        private static int WriteChild(FlatBufferBuilder b, FbKind kind, object v, Dictionary<FbNode, int> carried)
         {
             switch (kind)
             {
                 case FbKind.String: return b.CreateString((string)v).Value;
-                case FbKind.Table: return WriteTable(b, (FbNode)v);
+                case FbKind.Table: return WriteTable(b, (FbNode)v, carried);
                 case FbKind.VecU8: return Vector(b, 1, (List<byte>)v, b.AddByte);
                 case FbKind.VecU16: return Vector(b, 2, (List<ushort>)v, b.AddUshort);
                 case FbKind.VecU32: return Vector(b, 4, (List<uint>)v, b.AddUint);
                 case FbKind.VecU64: return Vector(b, 8, (List<ulong>)v, b.AddUlong);
                 case FbKind.VecString: return Vector(b, 4, ((List<string>)v).ConvertAll(s => b.CreateString(s).Value), b.AddOffset);
-                default: return Vector(b, 4, ((List<FbNode>)v).ConvertAll(n => WriteTable(b, n)), b.AddOffset);
+                default: return Vector(b, 4, ((List<FbNode>)v).ConvertAll(n => WriteTable(b, n, carried)), b.AddOffset);
             }
         }
 
