@@ -273,11 +273,6 @@ namespace TRIBUTE2
                 loggerBox.Text = "Arena ID must be a whole number: edit an arena first.";
                 return;
             }
-            if (string.IsNullOrEmpty(AppContext.selectedDLCTempFolder))
-            {
-                loggerBox.Text = "No DLC temp folder chosen yet.";
-                return;
-            }
             TextBox[] boxes = { input_universeBGHash, input_replayHash, input_resultHash };
             string[] kinds = { "UniverseBG", "Replay", "Result" };
             string log = "";
@@ -296,8 +291,8 @@ namespace TRIBUTE2
                     continue;
                 }
                 ulong newId = DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, arenaId + "\\" + kinds[i] + ".jsfb");
-                Directory.CreateDirectory(AppContext.selectedDLCTempFolder);
-                File.Copy(source, Path.Combine(AppContext.selectedDLCTempFolder, newId.ToString()), true);
+                Directory.CreateDirectory(FileSystem.OutputDLCTempFolder);
+                File.Copy(source, Path.Combine(FileSystem.OutputDLCTempFolder, newId.ToString()), true);
                 boxes[i].Text = newId.ToString("X");
                 log += kinds[i] + " -> " + newId + ". ";
             }

@@ -172,11 +172,12 @@ namespace TRIBUTE2.Tests
         }
 
         [Fact]
-        public void GenerateShowAssetsCopiesTheJsfbsUnderTheArenasOwnIds()
+        public void GenerateShowAssetsWithOnlyTheGameFolderLoadedCopiesTheJsfbsIntoTheOutputFolder()
         {
             FileSystem.LoadedFileRoot = Directory.CreateDirectory(Path.Combine(dir, "game")).FullName;
-            AppContext.selectedDLCTempFolder = Path.Combine(dir, "temp");
-            File.WriteAllText(Path.Combine(FileSystem.LoadedFileRoot, "4660"), "replay");
+            AppContext.selectedDLCTempFolder = null;
+            Directory.CreateDirectory(Path.Combine("Output", "DLC25", "PC"));   // the Output\DLC25\PC that CreateProp looks for first
+            File.WriteAllText(Path.Combine(FileSystem.LoadedFileRoot, "4660"), dir);
             var form = new ArenaManager();
             Ui.Get<TextBox>(form, "input_arenaID").Text = "77";
             Ui.Get<TextBox>(form, "input_replayHash").Text = "1234";
@@ -184,7 +185,7 @@ namespace TRIBUTE2.Tests
             Ui.Click(form, "button1_Click");
 
             ulong id = SynoLinTools.DLCnames.ConvertToFileID(new byte[4], "77\\Replay.jsfb");
-            Assert.Equal("replay", File.ReadAllText(Path.Combine(dir, "temp", id.ToString())));
+            Assert.Equal(dir, File.ReadAllText(Path.Combine(@"Output\DLC25\PC", id.ToString())));
             Assert.Equal(id.ToString("X"), Ui.Get<TextBox>(form, "input_replayHash").Text);
         }
     }
