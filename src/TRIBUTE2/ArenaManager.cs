@@ -68,7 +68,7 @@ namespace TRIBUTE2
             editPropMaps.ShowDialog();
         }
 
-        // The arena that EDIT SELECTED put into the panel; SAVE CHANGES writes into it.
+        // The arena that EDIT SELECTED put into the panel; SAVE CHANGES writes into the arena of its ID.
         private FbNode editedArena;
 
         private FbNode FindArena(ushort arenaId)
@@ -135,6 +135,8 @@ namespace TRIBUTE2
         /// </summary>
         private void btn_SaveChanges_Click(object sender, EventArgs e)
         {
+            // ADD NEW ARENA may have put a new record in place of the edited one: save into the arena now under its ID.
+            editedArena = editedArena == null ? null : FindArena(editedArena.Get<ushort>("arenaId"));
             if (editedArena == null)
             {
                 loggerBox.Text = "Select an arena and press EDIT SELECTED first.";

@@ -117,6 +117,22 @@ namespace TRIBUTE2.Tests
         }
 
         [Fact]
+        public void SaveAfterAddNewArenaOverwroteTheArenaWritesTheEditIntoIt()
+        {
+            var form = Listed(202, Arena(10), Arena(202, 3));
+            Ui.Click(form, "btn_EditSelected_Click");
+            Ui.Get<TextBox>(form, "input_stageGeometry").Text = "7";
+            var add = new AddArenaSlot();
+            Ui.Get<CheckBox>(add, "cb_useVanillaGFX").Checked = true;
+            Ui.Get<TextBox>(add, "input_arenaID").Text = "202";
+            Ui.Click(add, "btn_AddArenaSlot_Click");
+
+            Ui.Click(form, "btn_SaveChanges_Click");
+
+            Assert.Equal(new[] { "10:0", "202:7" }, Reread(path).Select(x => x.Get<ushort>("arenaId") + ":" + x.Get<byte>("stageGeo")));
+        }
+
+        [Fact]
         public void RemoveAsksThenDropsTheArenaFromTheFile()
         {
             var form = Listed(10, Arena(10), Arena(20));
