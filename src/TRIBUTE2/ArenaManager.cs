@@ -293,7 +293,7 @@ namespace TRIBUTE2
                     continue;
                 }
                 ulong newId = DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, arenaId + "\\" + kinds[i] + ".jsfb");
-                Directory.CreateDirectory(FileSystem.OutputDLCTempFolder);
+                Directory.CreateDirectory(Path.GetFullPath(FileSystem.OutputDLCTempFolder));
                 File.Copy(source, Path.Combine(FileSystem.OutputDLCTempFolder, newId.ToString()), true);
                 boxes[i].Text = newId.ToString("X");
                 log += kinds[i] + " -> " + newId + ". ";

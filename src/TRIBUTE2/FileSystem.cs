@@ -1,7 +1,8 @@
 /*
  * The game folder the user loaded with MainForm's LOAD GAME FOLDER button. The editors read the
  * game's files, named by their IDs, from this folder, and their file dialogs start in it.
- * OutputDLCTempFolder is where CreateProp writes a new prop's files.
+ * OutputDLCTempFolder is where CreateProp writes a new prop's files and ArenaManager's GENERATE
+ * SHOW ASSETS its copies.
  */
 namespace TRIBUTE2
 {

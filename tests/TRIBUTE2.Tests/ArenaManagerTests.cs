@@ -192,7 +192,6 @@ namespace TRIBUTE2.Tests
         {
             FileSystem.LoadedFileRoot = Directory.CreateDirectory(Path.Combine(dir, "game")).FullName;
             AppContext.selectedDLCTempFolder = null;
-            Directory.CreateDirectory(Path.Combine("Output", "DLC25", "PC"));   // the Output\DLC25\PC that CreateProp looks for first
             File.WriteAllText(Path.Combine(FileSystem.LoadedFileRoot, "4660"), dir);
             var form = new ArenaManager();
             Ui.Get<TextBox>(form, "input_arenaID").Text = "77";
