@@ -68,7 +68,7 @@ namespace TRIBUTE2
             editPropMaps.ShowDialog();
         }
 
-        // The arena that EDIT SELECTED put into the panel; SAVE CHANGES writes into it.
+        // The arena that EDIT SELECTED put into the panel; SAVE CHANGES writes into the arena of its ID.
         private FbNode editedArena;
 
         private FbNode FindArena(ushort arenaId)
@@ -135,6 +135,8 @@ namespace TRIBUTE2
         /// </summary>
         private void btn_SaveChanges_Click(object sender, EventArgs e)
         {
+            // ADD NEW ARENA may have put a new record in place of the edited one: save into the arena now under its ID.
+            editedArena = editedArena == null ? null : FindArena(editedArena.Get<ushort>("arenaId"));
             if (editedArena == null)
             {
                 loggerBox.Text = "Select an arena and press EDIT SELECTED first.";
@@ -273,11 +275,6 @@ namespace TRIBUTE2
                 loggerBox.Text = "Arena ID must be a whole number: edit an arena first.";
                 return;
             }
-            if (string.IsNullOrEmpty(AppContext.selectedDLCTempFolder))
-            {
-                loggerBox.Text = "No DLC temp folder chosen yet.";
-                return;
-            }
             TextBox[] boxes = { input_universeBGHash, input_replayHash, input_resultHash };
             string[] kinds = { "UniverseBG", "Replay", "Result" };
             string log = "";
@@ -296,8 +293,8 @@ namespace TRIBUTE2
                     continue;
                 }
                 ulong newId = DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, arenaId + "\\" + kinds[i] + ".jsfb");
-                Directory.CreateDirectory(AppContext.selectedDLCTempFolder);
-                File.Copy(source, Path.Combine(AppContext.selectedDLCTempFolder, newId.ToString()), true);
+                Directory.CreateDirectory(Path.GetFullPath(FileSystem.OutputDLCTempFolder));
+                File.Copy(source, Path.Combine(FileSystem.OutputDLCTempFolder, newId.ToString()), true);
                 boxes[i].Text = newId.ToString("X");
                 log += kinds[i] + " -> " + newId + ". ";
             }

@@ -119,6 +119,22 @@ namespace TRIBUTE2.Tests
         }
 
         [Fact]
+        public void SaveAfterAddNewArenaOverwroteTheArenaWritesTheEditIntoIt()
+        {
+            var form = Listed(202, Arena(10), Arena(202, 3));
+            Ui.Click(form, "btn_EditSelected_Click");
+            Ui.Get<TextBox>(form, "input_stageGeometry").Text = "7";
+            var add = new AddArenaSlot();
+            Ui.Get<CheckBox>(add, "cb_useVanillaGFX").Checked = true;
+            Ui.Get<TextBox>(add, "input_arenaID").Text = "202";
+            Ui.Click(add, "btn_AddArenaSlot_Click");
+
+            Ui.Click(form, "btn_SaveChanges_Click");
+
+            Assert.Equal(new[] { "10:0", "202:7" }, Reread(path).Select(x => x.Get<ushort>("arenaId") + ":" + x.Get<byte>("stageGeo")));
+        }
+
+        [Fact]
         public void RemoveAsksThenDropsTheArenaFromTheFile()
         {
             var form = Listed(10, Arena(10), Arena(20));
@@ -174,11 +190,11 @@ namespace TRIBUTE2.Tests
         }
 
         [Fact]
-        public void GenerateShowAssetsCopiesTheJsfbsUnderTheArenasOwnIds()
+        public void GenerateShowAssetsWithOnlyTheGameFolderLoadedCopiesTheJsfbsIntoTheOutputFolder()
         {
             FileSystem.LoadedFileRoot = Directory.CreateDirectory(Path.Combine(dir, "game")).FullName;
-            AppContext.selectedDLCTempFolder = Path.Combine(dir, "temp");
-            File.WriteAllText(Path.Combine(FileSystem.LoadedFileRoot, "4660"), "replay");
+            AppContext.selectedDLCTempFolder = null;
+            File.WriteAllText(Path.Combine(FileSystem.LoadedFileRoot, "4660"), dir);
             var form = new ArenaManager();
             Ui.Get<TextBox>(form, "input_arenaID").Text = "77";
             Ui.Get<TextBox>(form, "input_replayHash").Text = "1234";
@@ -186,7 +202,7 @@ namespace TRIBUTE2.Tests
             Ui.Click(form, "button1_Click");
 
             ulong id = SynoLinTools.DLCnames.ConvertToFileID(new byte[4], "77\\Replay.jsfb");
-            Assert.Equal("replay", File.ReadAllText(Path.Combine(dir, "temp", id.ToString())));
+            Assert.Equal(dir, File.ReadAllText(Path.Combine(@"Output\DLC25\PC", id.ToString())));
             Assert.Equal(id.ToString("X"), Ui.Get<TextBox>(form, "input_replayHash").Text);
         }
     }
