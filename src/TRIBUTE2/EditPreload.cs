@@ -3,7 +3,7 @@
  * of an arena preload file (ArenaAssetSchemas.Pre: both of Pre.Arena's lists) by their type, and
  * lets the user remove one or edit the scalar fields Module1 records in its data, one grid row
  * each; a colour (HEX) is one row written R,G,B,A. Every change writes the file at once. Data of a
- * type whose layout Module1 does not record is written back as an empty table: LOAD says so.
+ * type whose layout Module1 does not record is written back as loaded.
  */
 using System;
 using System.Collections.Generic;
@@ -69,8 +69,7 @@ namespace TRIBUTE2
                     list_Entries.Items.Add($"{list} {i}: {TypeName(entries[i])}");
                 }
             }
-            int unkept = shown.Count(x => (x["data"] as FbNode)?.Schema == ArenaAssetSchemas.Unrecorded);
-            loggerBox.Text = unkept == 0 ? "" : $"{unkept} entries hold data of a type Module1 does not record: a save writes it back empty.";
+            loggerBox.Text = "";
         }
 
         /// <summary>

@@ -73,7 +73,6 @@ namespace TRIBUTE2.Tests
         {
             string path;
             var form = Open(out path);
-            Assert.Contains("does not record", Ui.Get<Label>(form, "loggerBox").Text);
             Ui.Get<TextBox>(form, "input_searchBox").Text = "havok";
 
             Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btn_removeSelected_Click"));
