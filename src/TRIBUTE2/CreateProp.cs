@@ -1500,8 +1500,8 @@ namespace TRIBUTE2
                 ulong id2 = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\inst.render");
 
 
-                // The render copy is renamed to ConvertToFileID of the render hash text, not to
-                // the raw text as with the model and havok files.
+                // The render copy is renamed to the render hash text, as the model and havok files
+                // are, the name {INST_RENDER_HASH} gives in the config.
                 if (File.Exists(FileSystem.LoadedFileRoot + "\\" + id2))
                 {
                     //Make a temp file path
@@ -1514,7 +1514,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + id2, true);
 
                     //rename to match inputted data id
-                    File.Move(FileSystem.OutputDLCTempFolder + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_RenderHash.Text));
+                    File.Move(FileSystem.OutputDLCTempFolder + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + input_RenderHash.Text);
                 }
                 //does not exist
                 else
