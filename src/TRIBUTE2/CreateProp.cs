@@ -1299,8 +1299,8 @@ namespace TRIBUTE2
             #region Inst.Textures
 
             {
-                // Both null forms of the texture hash jump to skip90, so every step up to that
-                // label is left out, the model, havok, anchors and render work included.
+                // Both null forms of the texture hash jump to skip90, just past the odtx and
+                // odtd steps; the model, havok, anchors and render work still runs.
                 if (tb_texturesHash.Text == "00000000" || tb_texturesHash.Text == "0000000000000000")
                 {
                     loggerBox.Text = "Skipping due to null";
@@ -1379,6 +1379,8 @@ namespace TRIBUTE2
                 }
             }
 
+        // Reached either by falling through or from the null-texture jump.
+        skip90:;
         #endregion
 
         #region Inst.MCD
@@ -1524,8 +1526,6 @@ namespace TRIBUTE2
         }
         #endregion
 
-        // Reached either by falling through or from the null-texture jump.
-        skip90:;
             #region Post Create
 
             // This prompt is separate from the checkbox: Yes edits the temp file named by the
