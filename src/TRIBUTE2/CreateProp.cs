@@ -1327,6 +1327,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + odtx_id_in, FileSystem.OutputDLCTempFolder + "\\" + odtx_id_out, true);
 
                     //rename to match inputted data id
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text);
                     File.Move(FileSystem.OutputDLCTempFolder + "\\" + odtx_id_out, FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text);
                 }
                 //does not exist
@@ -1363,6 +1364,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + odtd_id_in, FileSystem.OutputDLCTempFolder + "\\" + odtd_id_out, true);
 
                     //rename to match inputted data id
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text + ".odtd");
                     File.Move(FileSystem.OutputDLCTempFolder + "\\" + odtd_id_out, FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text + ".odtd");
                 }
                 //does not exist
@@ -1386,7 +1388,7 @@ namespace TRIBUTE2
         #region Inst.MCD
 
         // The model is copied under its prop-path ID, then moved to a file named exactly as the
-        // MDL box reads; File.Move throws if a file by that name is already in the temp folder.
+        // MDL box reads, replacing a file by that name left in the temp folder by an earlier run.
         ulong new_mcd_id = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\Inst.mcd");
 
                 //Does file exist in the loaded path?
@@ -1402,6 +1404,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, true);
 
                     //rename to match inputted data id
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + input_MDLHash.Text);
                     File.Move(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + input_MDLHash.Text);
                 }
                 //does not exist
@@ -1434,6 +1437,7 @@ namespace TRIBUTE2
                         File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, true);
 
                         //rename to match inputted data id
+                        File.Delete(FileSystem.OutputDLCTempFolder + "\\" + tb_HavokHash.Text);
                         File.Move(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + tb_HavokHash.Text);
                     }
                     //does not exist
@@ -1516,6 +1520,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + id2, true);
 
                     //rename to match inputted data id
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + input_RenderHash.Text);
                     File.Move(FileSystem.OutputDLCTempFolder + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + input_RenderHash.Text);
                 }
                 //does not exist
