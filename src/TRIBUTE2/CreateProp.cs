@@ -1096,11 +1096,12 @@ namespace TRIBUTE2
                             DialogResult resultFBD = fbd.ShowDialog();
 
                             // Both paths are stored together, and the temp path gets a trailing
-                            // backslash so file names can be appended to it.
+                            // backslash so file names can be appended to it; Cancel stores no temp
+                            // path, so the check below stops the run.
                             try
                             {
                                 /*/Root Folder Location/*/ AppContext.selectedDLCRootFolder = saveFileDialog1.FileName;
-                                /*/Temp Folder Location/*/ AppContext.selectedDLCTempFolder = fbd.SelectedPath + "\\";
+                                /*/Temp Folder Location/*/ AppContext.selectedDLCTempFolder = resultFBD == DialogResult.OK ? fbd.SelectedPath + "\\" : null;
 
                             }
                             catch
