@@ -1096,11 +1096,12 @@ namespace TRIBUTE2
                             DialogResult resultFBD = fbd.ShowDialog();
 
                             // Both paths are stored together, and the temp path gets a trailing
-                            // backslash so file names can be appended to it.
+                            // backslash so file names can be appended to it; Cancel stores no temp
+                            // path, so the check below stops the run.
                             try
                             {
                                 /*/Root Folder Location/*/ AppContext.selectedDLCRootFolder = saveFileDialog1.FileName;
-                                /*/Temp Folder Location/*/ AppContext.selectedDLCTempFolder = fbd.SelectedPath + "\\";
+                                /*/Temp Folder Location/*/ AppContext.selectedDLCTempFolder = resultFBD == DialogResult.OK ? fbd.SelectedPath + "\\" : null;
 
                             }
                             catch
@@ -1299,8 +1300,8 @@ namespace TRIBUTE2
             #region Inst.Textures
 
             {
-                // Both null forms of the texture hash jump to skip90, so every step up to that
-                // label is left out, the model, havok, anchors and render work included.
+                // Both null forms of the texture hash jump to skip90, just past the odtx and
+                // odtd steps; the model, havok, anchors and render work still runs.
                 if (tb_texturesHash.Text == "00000000" || tb_texturesHash.Text == "0000000000000000")
                 {
                     loggerBox.Text = "Skipping due to null";
@@ -1327,6 +1328,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + odtx_id_in, FileSystem.OutputDLCTempFolder + "\\" + odtx_id_out, true);
 
                     //rename to match inputted data id
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text);
                     File.Move(FileSystem.OutputDLCTempFolder + "\\" + odtx_id_out, FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text);
                 }
                 //does not exist
@@ -1363,6 +1365,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + odtd_id_in, FileSystem.OutputDLCTempFolder + "\\" + odtd_id_out, true);
 
                     //rename to match inputted data id
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text + ".odtd");
                     File.Move(FileSystem.OutputDLCTempFolder + "\\" + odtd_id_out, FileSystem.OutputDLCTempFolder + "\\" + tb_texturesHash.Text + ".odtd");
                 }
                 //does not exist
@@ -1379,12 +1382,14 @@ namespace TRIBUTE2
                 }
             }
 
+        // Reached either by falling through or from the null-texture jump.
+        skip90:;
         #endregion
 
         #region Inst.MCD
 
         // The model is copied under its prop-path ID, then moved to a file named exactly as the
-        // MDL box reads; File.Move throws if a file by that name is already in the temp folder.
+        // MDL box reads, replacing a file by that name left in the temp folder by an earlier run.
         ulong new_mcd_id = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\Inst.mcd");
 
                 //Does file exist in the loaded path?
@@ -1400,6 +1405,7 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, true);
 
                     //rename to match inputted data id
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + input_MDLHash.Text);
                     File.Move(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + input_MDLHash.Text);
                 }
                 //does not exist
@@ -1432,6 +1438,7 @@ namespace TRIBUTE2
                         File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, true);
 
                         //rename to match inputted data id
+                        File.Delete(FileSystem.OutputDLCTempFolder + "\\" + tb_HavokHash.Text);
                         File.Move(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + tb_HavokHash.Text);
                     }
                     //does not exist
@@ -1500,8 +1507,8 @@ namespace TRIBUTE2
                 ulong id2 = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\inst.render");
 
 
-                // The render copy is renamed to ConvertToFileID of the render hash text, not to
-                // the raw text as with the model and havok files.
+                // The render copy is renamed to the render hash text, as the model and havok files
+                // are, the name {INST_RENDER_HASH} gives in the config.
                 if (File.Exists(FileSystem.LoadedFileRoot + "\\" + id2))
                 {
                     //Make a temp file path
@@ -1514,7 +1521,8 @@ namespace TRIBUTE2
                     File.Copy(FileSystem.LoadedFileRoot + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + id2, true);
 
                     //rename to match inputted data id
-                    File.Move(FileSystem.OutputDLCTempFolder + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_RenderHash.Text));
+                    File.Delete(FileSystem.OutputDLCTempFolder + "\\" + input_RenderHash.Text);
+                    File.Move(FileSystem.OutputDLCTempFolder + "\\" + id2, FileSystem.OutputDLCTempFolder + "\\" + input_RenderHash.Text);
                 }
                 //does not exist
                 else
@@ -1524,8 +1532,6 @@ namespace TRIBUTE2
         }
         #endregion
 
-        // Reached either by falling through or from the null-texture jump.
-        skip90:;
             #region Post Create
 
             // This prompt is separate from the checkbox: Yes edits the temp file named by the
