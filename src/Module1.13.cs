@@ -121,12 +121,12 @@ partial class Module1
     internal unsafe static void ClearExtra4(NativeLayouts.Extra4Ptr* a) { var _Pv = *(CharProfileTable.Extra4T**)(a + 0); if ((ulong)(_Pv) != 0) { delete((void*)_Pv, 12ul); } }
     /// <summary>
     /// Finds slot _Pos from the begin pointer held in the buffer's first word. The offset _Pos * 8
-    /// is added as C# pointer arithmetic on AttiresSlot*, which scales by that type's size. Nothing
+    /// is added as a byte count to the begin address, with no further scaling. Nothing
     /// checks the index against the buffer's length, so the caller must keep _Pos within the slots
     /// it knows exist. With _Pos = 0 the begin pointer itself comes back, the same value GetBegin
     /// returns.
     /// </summary>
-    internal unsafe static NativeLayouts.AttiresSlot* ElementAt(NativeLayouts.AttiresSlotBuffer* a, ulong _Pos) { return (NativeLayouts.AttiresSlot*)((_Pos * 8) + *(NativeLayouts.AttiresSlot**)(a + 0)); }
+    internal unsafe static NativeLayouts.AttiresSlot* ElementAt(NativeLayouts.AttiresSlotBuffer* a, ulong _Pos) { return (NativeLayouts.AttiresSlot*)((_Pos * 8) + (byte*)*(NativeLayouts.AttiresSlot**)(a + 0)); }
     internal unsafe static NativeLayouts.AttiresSlot* GetBegin(NativeLayouts.AttiresSlotBuffer* a) { return *(NativeLayouts.AttiresSlot**)(a + 0); }
     /// <summary>
     /// Hands all release work to FreeAttiresSlotBuffer; the buffer's memory is not touched directly
@@ -170,10 +170,10 @@ partial class Module1
     internal unsafe static flatbuffers.PaddedBlock* WriteUOffset(flatbuffers.PaddedBlock* a, uint _o) { *(int*)(a + 0) = (int)(_o); return a; }
     /// <summary>
     /// Uses the same unchecked indexing as the attire-slot ElementAt, here on DzxHandle*: the
-    /// result lies _Pos * 8 elements past the begin pointer. GetBegin and GetBegin2 return that
+    /// result lies _Pos * 8 bytes past the begin pointer. GetBegin and GetBegin2 return that
     /// begin pointer unchanged.
     /// </summary>
-    internal unsafe static NativeLayouts.DzxHandle* ElementAt(NativeLayouts.RootObjectPacker* a, ulong _Pos) { return (NativeLayouts.DzxHandle*)((_Pos * 8) + *(NativeLayouts.DzxHandle**)(a + 0)); }
+    internal unsafe static NativeLayouts.DzxHandle* ElementAt(NativeLayouts.RootObjectPacker* a, ulong _Pos) { return (NativeLayouts.DzxHandle*)((_Pos * 8) + (byte*)*(NativeLayouts.DzxHandle**)(a + 0)); }
     internal unsafe static NativeLayouts.DzxHandle* GetBegin(NativeLayouts.RootObjectPacker* a) { return *(NativeLayouts.DzxHandle**)(a + 0); }
     internal unsafe static NativeLayouts.DzxHandle* GetBegin2(NativeLayouts.RootObjectPacker* a) { return *(NativeLayouts.DzxHandle**)(a + 0); }
     /// <summary>
