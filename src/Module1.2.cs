@@ -300,7 +300,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsEqualIterator(NativeLayouts.uj* iterator, NativeLayouts.uj* _Right)
 	{
-		return *(long*)iterator != *(long*)_Right;
+		return *(long*)iterator == *(long*)_Right;
 	}
 
 	/// <summary>
@@ -1629,7 +1629,7 @@ internal partial class Module1
 	internal static unsafe long* MaxLong(long* _Left, long* _Right)
 	{
 		long* result;
-		if (*_Right >= *_Left)
+		if (*_Left >= *_Right)
 		{
 			result = _Left;
 		}
