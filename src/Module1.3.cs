@@ -312,7 +312,7 @@ internal partial class Module1
 
 	internal static unsafe sbyte* ReadIteratorAtOffset(qe* _It, long _Off)
 	{
-		return (sbyte*)(*(nint*)_It);
+		return (sbyte*)(*(nint*)_It + _Off);
 	}
 
 	internal static unsafe sbyte* GetCharIteratorPtr(uj* _It)
