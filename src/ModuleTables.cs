@@ -1,7 +1,8 @@
 /*
  * Managed bodies for the Module1 routines that the roster windows reach, over the tables loaded in
  * TRIBUTE2.TableStore. FB_CheckIfMappingPresent is the callee of
- * CheckIfCharacterMappingEntryAlreadyPresent_FB (Module1.cs), which returns its negation.
+ * CheckIfCharacterMappingEntryAlreadyPresent_FB (Module1.FilesAndRecords.cs), which returns its
+ * negation.
  */
 using System.Linq;
 using TRIBUTE2;

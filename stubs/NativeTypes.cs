@@ -1,9 +1,10 @@
 /*
  * Opaque stand-ins for the native C++ types (MSVC STL, CRT, FlatBuffers C++ runtime, nlohmann json,
- * stb_image and the project's own native records) that the decompiled Module1 names but that are not
- * in the files. Managed code only points at them and reads raw words, so each struct is an opaque
- * block of its native size where the code shows it (else 8 bytes); the enums carry the members the
- * code uses. The namespaces at the end exist only because Module1.23.cs imports them.
+ * stb_image and the project's own native records) that the decompiled Module1 names but that are
+ * not in the files. Managed code only points at them and reads raw words, so each struct is an
+ * opaque block of its native size where the code shows it (else 8 bytes); the enums carry the
+ * members the code uses. The namespaces at the end exist only because Module1.CutsceneAndPreload.cs
+ * imports them.
  */
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -1,9 +1,11 @@
 /*
  * The hidden cutscene and belt tables' layouts as Module1 records them (slot n at vtable offset
- * 4 + 2n): Cutscene, the cast data (Module1.23.cs:1249-1436, Module1.24.cs:8-300); Cutscenereg,
- * the fallback data (Module1.24.cs:321-486); and the Move25 belt slots (Module1.6.cs:53-490,
- * Module1.7.cs:243-299). Slots that Module1 names no reader or writer for are marked inferred.
- * Leaf schemas come first, because static fields are initialised in text order.
+ * 4 + 2n): Cutscene, the cast data (Module1.CutsceneAndPreload.cs:1249-1436,
+ * Module1.CutsceneMusicMovesetTables.cs:8-300); Cutscenereg, the fallback data
+ * (Module1.CutsceneMusicMovesetTables.cs:321-486); and the Move25 belt slots
+ * (Module1.BeltTables.cs:53-490, Module1.BeltRecords.cs:243-299). Slots that Module1 names no
+ * reader or writer for are marked inferred. Leaf schemas come first, because static fields are
+ * initialised in text order.
  */
 namespace TRIBUTE2
 {

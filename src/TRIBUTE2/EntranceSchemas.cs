@@ -1,9 +1,10 @@
 /*
- * The entrance list (ENTLIST_25, Module1.25.cs:17-458 and Module1.24.cs:1255-1278) and the
- * profile table (CharPro25, Module1.24.cs:985-1240) as Module1 records them; slot n sits at
- * vtable offset 4 + 2n. Slots that Module1 names no reader or writer for are marked inferred;
- * unknown scalars are read as a uint, so that their low bytes are written back as loaded. Leaf
- * schemas come first, because static fields are initialised in text order.
+ * The entrance list (ENTLIST_25, Module1.EntrancePropAndMyGMTables.cs:17-458 and
+ * Module1.CutsceneMusicMovesetTables.cs:1255-1278) and the profile table (CharPro25,
+ * Module1.CutsceneMusicMovesetTables.cs:985-1240) as Module1 records them; slot n sits at vtable
+ * offset 4 + 2n. Slots that Module1 names no reader or writer for are marked inferred; unknown
+ * scalars are read as a uint, so that their low bytes are written back as loaded. Leaf schemas come
+ * first, because static fields are initialised in text order.
  */
 namespace TRIBUTE2
 {

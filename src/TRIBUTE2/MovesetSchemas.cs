@@ -1,8 +1,8 @@
 /*
- * The BDATA25 moveset table's layout as Module1 records it (Module1.24.cs:686-983; slot n at
- * vtable offset 4 + 2n). Module1 names no element type for the table vectors and no width for
- * the WordSlot49 vectors; those are marked inferred. Leaf schemas come first, because static
- * fields are initialised in text order.
+ * The BDATA25 moveset table's layout as Module1 records it
+ * (Module1.CutsceneMusicMovesetTables.cs:686-983; slot n at vtable offset 4 + 2n). Module1 names no
+ * element type for the table vectors and no width for the WordSlot49 vectors; those are marked
+ * inferred. Leaf schemas come first, because static fields are initialised in text order.
  */
 namespace TRIBUTE2
 {

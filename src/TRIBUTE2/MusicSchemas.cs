@@ -1,8 +1,9 @@
 /*
  * The music, soundtrack and MyGM tables' layouts as Module1 records them (slot n at vtable offset
- * 4 + 2n): MusicList (Module1.24.cs:505-620), Tracks (636-684) and MYGM (Module1.25.cs:771-1135).
- * Slots that Module1 names no reader or writer for are marked inferred; unknown scalars are read
- * as a uint, so that their low bytes are written back as loaded.
+ * 4 + 2n): MusicList (Module1.CutsceneMusicMovesetTables.cs:505-620), Tracks (636-684) and MYGM
+ * (Module1.EntrancePropAndMyGMTables.cs:771-1135). Slots that Module1 names no reader or writer for
+ * are marked inferred; unknown scalars are read as a uint, so that their low bytes are written back
+ * as loaded.
  */
 namespace TRIBUTE2
 {

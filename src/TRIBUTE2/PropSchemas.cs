@@ -18,20 +18,22 @@ namespace TRIBUTE2
             return new FbField(name, FbKind.U64, null, true);
         }
 
-        // Matrix: floats x @4, z @6, y @8 (Module1.25.cs:699-744), so y is the third slot.
+        // Matrix: floats x @4, z @6, y @8 (Module1.EntrancePropAndMyGMTables.cs:699-744), so y is the
+        // third slot.
         public static readonly FbSchema Matrix = new FbSchema("PROP25.Matrix",
             F("x", FbKind.F32), F("z", FbKind.F32), F("y", FbKind.F32));
 
-        // PROPSET: Module1.25.cs:561-697. Slots 0 and 1 have no accessor; the 88-byte PROPSETT
-        // (Module1.26.cs:353-364) has 16 bytes before the matrix pointers, one 8-byte scalar and
-        // one smaller: slot 0 is taken as the prop ID (a uint), slot 1 as a ulong kept as loaded.
+        // PROPSET: Module1.EntrancePropAndMyGMTables.cs:561-697. Slots 0 and 1 have no accessor; the
+        // 88-byte PROPSETT (Module1.EntrancePropHandles.cs:353-364) has 16 bytes before the matrix
+        // pointers, one 8-byte scalar and one smaller: slot 0 is taken as the prop ID (a uint), slot
+        // 1 as a ulong kept as loaded.
         public static readonly FbSchema PropSet = new FbSchema("PROP25.PROPSET",
             new FbField("prop_id", FbKind.U32, null, true), new FbField("unk_0", FbKind.U64, null, true),
             F("location", FbKind.Table, Matrix), F("rotation", FbKind.Table, Matrix), F("scale", FbKind.Table, Matrix),
             F("prop_state", FbKind.U16), F("unk_1", FbKind.VecU32), F("unk_2", FbKind.U8), F("unk_3", FbKind.Bool),
             F("unk_4", FbKind.Bool), F("unk_5", FbKind.U32), F("unk_6", FbKind.Bool));
 
-        // Root: tables @4 (Module1.25.cs:549-558).
+        // Root: tables @4 (Module1.EntrancePropAndMyGMTables.cs:549-558).
         public static readonly FbSchema Prop25 = new FbSchema("PROP25", F("tables", FbKind.VecTable, PropSet));
 
         // Each match type and each arena has a PROP25 file of its own, so the table store keeps
@@ -41,15 +43,15 @@ namespace TRIBUTE2
             return new FbSchema("PROP25 " + target, Prop25.Fields);
         }
 
-        // PropAsset: anim_set @6, prop_name @8, state @10 (Module1.18.cs:69-104). Slot 0, the prop
-        // ID, has no accessor; slots 4-12 are the file hashes in the order EditPropMaps stacks its
-        // boxes, ulong as in the belt asset map (Module1.6.cs:497-504).
+        // PropAsset: anim_set @6, prop_name @8, state @10 (Module1.PropAssetsAndLegacySlots.cs:69-104).
+        // Slot 0, the prop ID, has no accessor; slots 4-12 are the file hashes in the order
+        // EditPropMaps stacks its boxes, ulong as in the belt asset map (Module1.BeltTables.cs:497-504).
         public static readonly FbSchema PropAsset = new FbSchema("PropAssetMap.PropAsset",
             new FbField("prop_id", FbKind.U32, null, true), F("anim_set", FbKind.U8), F("prop_name", FbKind.String),
             F("state", FbKind.U8), Hash("mcd"), Hash("mtls"), Hash("config"), Hash("ycl"), Hash("textures"),
             Hash("havok"), Hash("sdb"), Hash("render"), Hash("weapon_wheel"));
 
-        // Root: roster @4 (Module1.18.cs:47-66).
+        // Root: roster @4 (Module1.PropAssetsAndLegacySlots.cs:47-66).
         public static readonly FbSchema PropAssetMap = new FbSchema("PropAssetMap",
             F("roster", FbKind.VecTable, PropAsset));
     }

@@ -18,9 +18,9 @@ namespace TRIBUTE2
             return new FbField(name, FbKind.U64, null, true);
         }
 
-        // CharacterMapping: Module1.11.cs:833-870. No accessor names slots 2-8; the native
-        // CharMapT is 72 bytes of scalars (Module1.13.cs:432), so they are seven ulong file
-        // hashes, in the order of EditCharacterMapping's btn_render2..8.
+        // CharacterMapping: Module1.CharProfileFields.cs:833-870. No accessor names slots 2-8; the
+        // native CharMapT is 72 bytes of scalars (Module1.RecordHolders.cs:432), so they are seven
+        // ulong file hashes, in the order of EditCharacterMapping's btn_render2..8.
         public static readonly FbSchema CharMap = new FbSchema("CharMap",
             F("wrestler_id", FbKind.U16), F("attire_num", FbKind.U8),
             Hash("character_folder"), Hash("attire_folder"), Hash("basemodel_mcd"), Hash("basemodel_mtls"),
@@ -30,9 +30,10 @@ namespace TRIBUTE2
         public static readonly FbSchema CharacterMapping = new FbSchema("CharacterMapping",
             F("charmap_list", FbKind.VecTable, CharMap));
 
-        // FaceTextures: Module1.11.cs:873-900. Renders has no accessor; RendersT is 16 bytes of
-        // scalars (Module1.13.cs:422-424): slot 0 the render hash, slot 1 an unknown scalar, read
-        // as a ulong so that its low bytes (little-endian) are written back as loaded.
+        // FaceTextures: Module1.CharProfileFields.cs:873-900. Renders has no accessor; RendersT is 16
+        // bytes of scalars (Module1.RecordHolders.cs:422-424): slot 0 the render hash, slot 1 an
+        // unknown scalar, read as a ulong so that its low bytes (little-endian) are written back as
+        // loaded.
         public static readonly FbSchema Renders = new FbSchema("Renders",
             Hash("render"), new FbField("unk_1", FbKind.U64, null, true));
 
@@ -42,7 +43,7 @@ namespace TRIBUTE2
         public static readonly FbSchema FaceTextures = new FbSchema("FaceTextures",
             F("facetextures_list", FbKind.VecTable, FaceTex));
 
-        // CharProfileTable sub-tables: Attires Module1.11.cs:580-638, Extra4 640-710,
+        // CharProfileTable sub-tables: Attires Module1.CharProfileFields.cs:580-638, Extra4 640-710,
         // Extra5 712-720, Attribute 722-730, HP 732-790, Traits 792-800.
         public static readonly FbSchema Attires = new FbSchema("Attires",
             F("name", FbKind.U32), F("unc_2", FbKind.U64), F("unc_3", FbKind.U8),
@@ -62,7 +63,7 @@ namespace TRIBUTE2
 
         public static readonly FbSchema Traits = new FbSchema("Traits", F("unc_1", FbKind.VecU8));
 
-        // CharProfile: Module1.11.cs:104-578 (setters 342-578), offsets 4..86 = slots 0..41.
+        // CharProfile: Module1.CharProfileFields.cs:104-578 (setters 342-578), offsets 4..86 = slots 0..41.
         public static readonly FbSchema CharProfile = new FbSchema("CharProfile",
             F("empty_field1", FbKind.U8), F("unk_3", FbKind.U8), F("wrestler_id", FbKind.U16),
             F("slot_id", FbKind.U16), F("attiremenu", FbKind.VecTable, Attires), F("height", FbKind.F32),
@@ -80,7 +81,7 @@ namespace TRIBUTE2
             F("unk_40", FbKind.U8), F("unk_41", FbKind.U8), F("special_weapon", FbKind.U16),
             F("unique_anim_data", FbKind.U64), F("unk_42", FbKind.U8));
 
-        // RootTable and the root: Module1.11.cs:72-101.
+        // RootTable and the root: Module1.CharProfileFields.cs:72-101.
         public static readonly FbSchema RootTable = new FbSchema("RootTable",
             F("wrestler_id", FbKind.U16), F("profile", FbKind.Table, CharProfile));
 
