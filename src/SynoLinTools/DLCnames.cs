@@ -1,7 +1,7 @@
 /*
- * The game's file IDs (NOTES point 6): a file's ID is the XxHash64 of its lower-cased path's UTF-8
- * bytes, seeded with a 4-byte key read as a little-endian uint. Lower-casing first makes the ID
- * case-insensitive: CreateProp hashes both "Inst.havok" and "inst.havok" as one file.
+ * The game's file IDs: a file's ID is the XxHash64 of its lower-cased path's UTF-8 bytes, seeded
+ * with a 4-byte key read as a little-endian uint. Lower-casing first makes the ID case-insensitive:
+ * CreateProp hashes both "Inst.havok" and "inst.havok" as one file.
  */
 using System.IO.Hashing;
 using System.Text;

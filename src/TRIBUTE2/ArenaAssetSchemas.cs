@@ -1,11 +1,10 @@
 /*
- * The arena asset tables' layouts as Module1 records them (analysis/arena.md 3.4-3.6; slot n at
- * vtable offset 4 + 2n): Match (matchup screens, EditMatchups), Def.Arena (arena definitions,
- * ArenaDefBuilder) and Pre.Arena (arena preloads, EditPreload). A slot Module1 leaves unrecorded
- * but that must exist to keep the numbering is an inferred ulong, so a scalar there is written
- * back as loaded. Tables whose fields Module1 never reads have no fields here; the table layer
- * writes them back as loaded. Leaf schemas come first, because static fields are initialised in
- * text order.
+ * The arena asset tables' layouts as Module1 records them (slot n at vtable offset 4 + 2n): Match
+ * (matchup screens, EditMatchups), Def.Arena (arena definitions, ArenaDefBuilder) and Pre.Arena
+ * (arena preloads, EditPreload). A slot Module1 leaves unrecorded but that must exist to keep the
+ * numbering is an inferred ulong, so a scalar there is written back as loaded. Tables whose fields
+ * Module1 never reads have no fields here; the table layer writes them back as loaded. Leaf schemas
+ * come first, because static fields are initialised in text order.
  */
 using System.Collections.Generic;
 

@@ -263,9 +263,9 @@ namespace TRIBUTE2
         }
 
         /// <summary>
-        /// GENERATE SHOW ASSETS (NOTES point 12): copies the Universe BG, Replay and Result JSFBs
-        /// that the panel's hash boxes name from the game folder into the DLC temp folder, under
-        /// the IDs of "&lt;arenaID&gt;\&lt;kind&gt;.jsfb", and puts the new IDs into those boxes.
+        /// GENERATE SHOW ASSETS: copies the Universe BG, Replay and Result JSFBs that the panel's
+        /// hash boxes name from the game folder into the DLC temp folder, under the IDs of
+        /// "&lt;arenaID&gt;\&lt;kind&gt;.jsfb", and puts the new IDs into those boxes.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {

@@ -1,10 +1,10 @@
 /*
- * Arena profiles (NOTES point 5): one arena's values as a JSON object of field name to box text,
- * one file per name in "Arena Profiles" beside the program. ArenaManager and AddArenaSlot share
- * the format and the table below, which ties each ArenaData field (ArenaSchemas.Arena) to the
- * control of each window. Numbers are decimal, hashes upper-case hex, check boxes 1 or 0, combo
- * boxes their item index (NOTES points 6 and 8). Apply parses every value before it changes the
- * record: a blank box keeps the record's value, a blank hash means none (0).
+ * Arena profiles: one arena's values as a JSON object of field name to box text, one file per name
+ * in "Arena Profiles" beside the program. ArenaManager and AddArenaSlot share the format and the
+ * table below, which ties each ArenaData field (ArenaSchemas.Arena) to the control of each window.
+ * Numbers are decimal, hashes upper-case hex, check boxes 1 or 0, combo boxes their item index.
+ * Apply parses every value before it changes the record: a blank box keeps the record's value, a
+ * blank hash means none (0).
  */
 using System;
 using System.Collections.Generic;

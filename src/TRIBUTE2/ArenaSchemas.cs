@@ -1,10 +1,10 @@
 /*
- * The ArenaData (arena table) layout as Module1 records it (analysis/arena.md section 3.1; slot n
- * at vtable offset 4 + 2n). The writers are in Module1.ArenaMovieTables.cs: AddArenaId @8,
- * AddArenaFieldNN at offset NN, the named ones at their own offsets. Every offset that no writer
- * names is a slot with no recorded kind; the hash boxes sit on those (64-bit, inferred), and the
- * four controls that Module1 names no slot for (Old School Filter, Disable Ring, Disable Menu
- * Selection, Transition ID) sit on unnamed u8/u16 slots; both are marked inferred.
+ * The ArenaData (arena table) layout as Module1 records it (slot n at vtable offset 4 + 2n). The
+ * writers are in Module1.ArenaMovieTables.cs: AddArenaId @8, AddArenaFieldNN at offset NN, the
+ * named ones at their own offsets. Every offset that no writer names is a slot with no recorded
+ * kind; the hash boxes sit on those (64-bit, inferred), and the four controls that Module1 names no
+ * slot for (Old School Filter, Disable Ring, Disable Menu Selection, Transition ID) sit on unnamed
+ * u8/u16 slots; both are marked inferred.
  */
 using System.Collections.Generic;
 

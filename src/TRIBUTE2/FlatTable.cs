@@ -1,5 +1,5 @@
 /*
- * One schema-driven FlatBuffers reader and writer for every table file (NOTES points 1 and 2).
+ * One schema-driven FlatBuffers reader and writer for every table file.
  * A file is a standalone FlatBuffers binary: the root uoffset at byte 0, no size prefix and no
  * file identifier. A schema lists a table's fields by slot (field n sits at vtable offset 4 + 2n);
  * a node holds one value per slot, null when the file leaves the field out. The writer emits
@@ -28,7 +28,7 @@ namespace TRIBUTE2
         public readonly string Name;
         public readonly FbKind Kind;
         public readonly FbSchema Sub;       // the element schema of a Table or VecTable field
-        public readonly bool Inferred;      // the slot's kind comes from the analysis, not from Module1
+        public readonly bool Inferred;      // the slot's kind is inferred, not recorded in Module1
         public readonly Func<object, FbSchema> SubOf;  // a union value: the reader picks its schema from the preceding field, the type tag
 
         public FbField(string name, FbKind kind, FbSchema sub = null, bool inferred = false)

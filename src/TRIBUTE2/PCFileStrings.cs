@@ -1,7 +1,6 @@
 /*
- * The fixed 4-byte key the game's texture files are hashed with (NOTES point 6): CreateProp names
- * a texture copy ConvertToFileID(HashKeyFileRoot, "<texture hash>.odtx"), where prop paths use
- * the zero key.
+ * The fixed 4-byte key the game's texture files are hashed with: CreateProp names a texture copy
+ * ConvertToFileID(HashKeyFileRoot, "<texture hash>.odtx"), where prop paths use the zero key.
  */
 namespace TRIBUTE2
 {

@@ -1,6 +1,6 @@
 /*
  * What the props windows share: which PROP25 file a match type or an arena is kept under, the
- * location and rotation boxes read as a Matrix, and the profile and export files (NOTES point 5):
+ * location and rotation boxes read as a Matrix, and the profile and export files:
  * <folder beside the program>\<kind>\<name>.json, a JSON array with one object per table entry,
  * holding the entry's fields that are present, by name.
  */

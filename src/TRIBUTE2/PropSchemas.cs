@@ -1,8 +1,8 @@
 /*
- * The props tables' layouts as Module1 records them (analysis/props.md section 3): PROP25, the
- * prop placements of one match type or arena, and PropAssetMap, the prop asset mappings. Field n
- * of each schema is the slot at vtable offset 4 + 2n. Slots that Module1 never names are marked
- * inferred. Leaf schemas come first, because static fields are initialised in text order.
+ * The props tables' layouts as Module1 records them: PROP25, the prop placements of one match type
+ * or arena, and PropAssetMap, the prop asset mappings. Field n of each schema is the slot at vtable
+ * offset 4 + 2n. Slots that Module1 never names are marked inferred. Leaf schemas come first,
+ * because static fields are initialised in text order.
  */
 namespace TRIBUTE2
 {

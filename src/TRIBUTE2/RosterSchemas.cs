@@ -1,8 +1,8 @@
 /*
- * The roster tables' layouts, transcribed once from Module1's accessors (analysis/roster.md
- * section 3): CharacterMapping, FaceTextures and CharProfileTable. Field n of each schema is the
- * slot at vtable offset 4 + 2n. Slots that Module1 never names are marked inferred. Leaf schemas
- * come first, because static fields are initialised in text order.
+ * The roster tables' layouts, transcribed once from Module1's accessors: CharacterMapping,
+ * FaceTextures and CharProfileTable. Field n of each schema is the slot at vtable offset 4 + 2n.
+ * Slots that Module1 never names are marked inferred. Leaf schemas come first, because static
+ * fields are initialised in text order.
  */
 namespace TRIBUTE2
 {

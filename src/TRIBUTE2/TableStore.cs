@@ -1,7 +1,7 @@
 /*
- * The one static holder of the loaded table files (NOTES points 3 and 4). Each table is known by
- * its root schema's name; the first LOAD asks for its file, and the path and the root node are
- * kept for the rest of the run. Every change is written to the file at once with Save.
+ * The one static holder of the loaded table files. Each table is known by its root schema's name;
+ * the first LOAD asks for its file, and the path and the root node are kept for the rest of the
+ * run. Every change is written to the file at once with Save.
  */
 using System.Collections.Generic;
 using System.IO;

@@ -1,6 +1,6 @@
 /*
- * The CRC tokens of a Config.jsfb template (NOTES point 6): the CRC-32 of the lower-cased text's
- * UTF-8 bytes, as 8 upper-case hex digits.
+ * The CRC tokens of a Config.jsfb template: the CRC-32 of the lower-cased text's UTF-8 bytes, as 8
+ * upper-case hex digits.
  */
 using System.IO.Hashing;
 using System.Text;
