@@ -30,8 +30,7 @@ namespace TRIBUTE2
             {
                 if (disposing)
                 {
-                    bool flag = this.components != null;
-                    if (flag)
+                    if (this.components != null)
                     {
                         this.components.Dispose();
                     }

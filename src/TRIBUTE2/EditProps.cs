@@ -22,9 +22,9 @@ namespace TRIBUTE2
     {
         public EditProps()
         {
-            // flag turns true only after every step has run, so the finally block disposes a
+            // built turns true only after every step has run, so the finally block disposes a
             // half-built form if InitializeComponent or the visibility step throws.
-            bool flag = false;
+            bool built = false;
             try
             {
                 InitializeComponent();
@@ -57,12 +57,12 @@ namespace TRIBUTE2
                 }
 
                 GC.KeepAlive(this);
-                flag = true;
+                built = true;
             }
 
             finally
             {
-                if (!flag)
+                if (!built)
                 {
                     // This calls Form's Dispose(bool) directly rather than this class's override,
                     // so DisposeComponents does not run on this path.
@@ -76,8 +76,7 @@ namespace TRIBUTE2
             // On the disposing path the container is released first, and the finally block still
             // disposes the base if that throws; the return skips base.Dispose(false), so the base
             // is disposed once.
-            bool flag = disposing;
-            if (flag)
+            if (disposing)
             {
                 try
                 {
