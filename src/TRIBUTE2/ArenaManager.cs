@@ -111,8 +111,8 @@ namespace TRIBUTE2
         {
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_arenaProfiles.Items.Count > 0) { list_arenaProfiles.SelectedIndex = 0; }
-            var _qres = list_arenaProfiles.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = _qres.Any() ? list_arenaProfiles.Items.IndexOf(_qres.First()) : -1;
+            var matches = list_arenaProfiles.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = matches.Any() ? list_arenaProfiles.Items.IndexOf(matches.First()) : -1;
             if (itemToFollow >= 0) { list_arenaProfiles.SelectedIndex = itemToFollow; }
         }
 

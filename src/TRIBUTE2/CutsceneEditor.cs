@@ -106,8 +106,8 @@ namespace TRIBUTE2
         {
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_profiles.Items.Count > 0) { list_profiles.SelectedIndex = 0; }
-            var _qres = list_profiles.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = _qres.Any() ? list_profiles.Items.IndexOf(_qres.First()) : -1;
+            var matches = list_profiles.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = matches.Any() ? list_profiles.Items.IndexOf(matches.First()) : -1;
             if (itemToFollow >= 0) { list_profiles.SelectedIndex = itemToFollow; }
         }
 

@@ -186,8 +186,8 @@ namespace TRIBUTE2
 		{
 			string searchQuery = input_searchBox.Text;
 			if (searchQuery == "" && list_GFXEntries.Items.Count > 0) { list_GFXEntries.SelectedIndex = 0; }
-			var _qres = list_GFXEntries.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-			int itemToFollow = _qres.Any() ? list_GFXEntries.Items.IndexOf(_qres.First()) : -1;
+			var matches = list_GFXEntries.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
+			int itemToFollow = matches.Any() ? list_GFXEntries.Items.IndexOf(matches.First()) : -1;
 			if (itemToFollow >= 0) { list_GFXEntries.SelectedIndex = itemToFollow; }
 		}
 

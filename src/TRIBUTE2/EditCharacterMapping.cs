@@ -437,8 +437,8 @@ namespace TRIBUTE2
 		{
 			string searchQuery = input_searchBox.Text;
 			if (searchQuery == "" && list_charMaps.Items.Count > 0) { list_charMaps.SelectedIndex = 0; }
-			var _qres = list_charMaps.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-			int itemToFollow = _qres.Any() ? list_charMaps.Items.IndexOf(_qres.First()) : -1;
+			var matches = list_charMaps.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
+			int itemToFollow = matches.Any() ? list_charMaps.Items.IndexOf(matches.First()) : -1;
 			if (itemToFollow >= 0) { list_charMaps.SelectedIndex = itemToFollow; }
 		}
 

@@ -59,8 +59,8 @@ namespace TRIBUTE2
         {
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_faceTextures.Items.Count > 0) { list_faceTextures.SelectedIndex = 0; }
-            var _qres = list_faceTextures.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = _qres.Any() ? list_faceTextures.Items.IndexOf(_qres.First()) : -1;
+            var matches = list_faceTextures.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = matches.Any() ? list_faceTextures.Items.IndexOf(matches.First()) : -1;
             if (itemToFollow >= 0) { list_faceTextures.SelectedIndex = itemToFollow; }
         }
 

@@ -268,10 +268,10 @@ namespace TRIBUTE2
         {
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_GFXEntries.Items.Count > 0) { list_GFXEntries.SelectedIndex = 0; }
-            var _qres = list_GFXEntries.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
+            var matches = list_GFXEntries.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
             // With no match, itemToFollow is -1 and the current selection is kept. An empty
             // query matches every item, so index 0, the placeholder, is selected.
-            int itemToFollow = _qres.Any() ? list_GFXEntries.Items.IndexOf(_qres.First()) : -1;
+            int itemToFollow = matches.Any() ? list_GFXEntries.Items.IndexOf(matches.First()) : -1;
             if (itemToFollow >= 0) { list_GFXEntries.SelectedIndex = itemToFollow; }
         }
 

@@ -530,8 +530,8 @@ namespace TRIBUTE2
         {
             string searchQuery = input_searchBox.Text;
             if (searchQuery == "" && list_propsAssetMappings.Items.Count > 0) { list_propsAssetMappings.SelectedIndex = 0; }
-            var _qres = list_propsAssetMappings.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = _qres.Any() ? list_propsAssetMappings.Items.IndexOf(_qres.First()) : -1;
+            var matches = list_propsAssetMappings.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = matches.Any() ? list_propsAssetMappings.Items.IndexOf(matches.First()) : -1;
             if (itemToFollow >= 0) { list_propsAssetMappings.SelectedIndex = itemToFollow; }
         }
 

@@ -330,8 +330,8 @@ namespace TRIBUTE2
         private void input_searchBox_TextChanged(object sender, EventArgs e)
             {
             string searchQuery = input_searchBox.Text;
-            var _qres = list_profiles.Items.Cast<string>().Where(i => i.ToLower().Contains(searchQuery.ToLower()));
-            int itemToFollow = _qres.Any() ? list_profiles.Items.IndexOf(_qres.First()) : -1;
+            var matches = list_profiles.Items.Cast<string>().Where(item => item.ToLower().Contains(searchQuery.ToLower()));
+            int itemToFollow = matches.Any() ? list_profiles.Items.IndexOf(matches.First()) : -1;
             if (itemToFollow >= 0) { list_profiles.SelectedIndex = itemToFollow; }
             }
 
