@@ -1300,12 +1300,12 @@ namespace TRIBUTE2
             #region Inst.Textures
 
             {
-                // Both null forms of the texture hash jump to skip90, just past the odtx and
+                // Both null forms of the texture hash jump to afterTextures, just past the odtx and
                 // odtd steps; the model, havok, anchors and render work still runs.
                 if (tb_texturesHash.Text == "00000000" || tb_texturesHash.Text == "0000000000000000")
                 {
                     loggerBox.Text = "Skipping due to null";
-                    goto skip90;
+                    goto afterTextures;
                 }
 
                 //ODTX
@@ -1383,30 +1383,30 @@ namespace TRIBUTE2
             }
 
         // Reached either by falling through or from the null-texture jump.
-        skip90:;
+        afterTextures:;
         #endregion
 
         #region Inst.MCD
 
         // The model is copied under its prop-path ID, then moved to a file named exactly as the
         // MDL box reads, replacing a file by that name left in the temp folder by an earlier run.
-        ulong new_mcd_id = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\Inst.mcd");
+        ulong fileID = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\Inst.mcd");
 
                 //Does file exist in the loaded path?
-                if (File.Exists(FileSystem.LoadedFileRoot + "\\" + new_mcd_id))
+                if (File.Exists(FileSystem.LoadedFileRoot + "\\" + fileID))
                 {
                     //Make a temp file path
-                    if (!Directory.Exists(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id)))
+                    if (!Directory.Exists(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + fileID)))
                     {
-                        Directory.CreateDirectory(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id));
+                        Directory.CreateDirectory(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + fileID));
                     }
 
                     //Copy it
-                    File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, true);
+                    File.Copy(FileSystem.LoadedFileRoot + "\\" + fileID, FileSystem.OutputDLCTempFolder + "\\" + fileID, true);
 
                     //rename to match inputted data id
                     File.Delete(FileSystem.OutputDLCTempFolder + "\\" + input_MDLHash.Text);
-                    File.Move(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + input_MDLHash.Text);
+                    File.Move(FileSystem.OutputDLCTempFolder + "\\" + fileID, FileSystem.OutputDLCTempFolder + "\\" + input_MDLHash.Text);
                 }
                 //does not exist
                 else
@@ -1421,25 +1421,25 @@ namespace TRIBUTE2
         #region Havok / SDB
 
         {
-                    // new_mcd_id is reused for the havok ID. The copy is renamed to the havok box
+                    // fileID now holds the havok ID. The copy is renamed to the havok box
                     // text, which is the eight-zero form when no havok hash was given.
-                    new_mcd_id = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\Inst.havok");
+                    fileID = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\Inst.havok");
 
                     //Does file exist in the loaded path?
-                    if (File.Exists(FileSystem.LoadedFileRoot + "\\" + new_mcd_id))
+                    if (File.Exists(FileSystem.LoadedFileRoot + "\\" + fileID))
                     {
                         //Make a temp file path
-                        if (!Directory.Exists(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id)))
+                        if (!Directory.Exists(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + fileID)))
                         {
-                            Directory.CreateDirectory(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id));
+                            Directory.CreateDirectory(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + fileID));
                         }
 
                         //Copy it
-                        File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, true);
+                        File.Copy(FileSystem.LoadedFileRoot + "\\" + fileID, FileSystem.OutputDLCTempFolder + "\\" + fileID, true);
 
                         //rename to match inputted data id
                         File.Delete(FileSystem.OutputDLCTempFolder + "\\" + tb_HavokHash.Text);
-                        File.Move(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + tb_HavokHash.Text);
+                        File.Move(FileSystem.OutputDLCTempFolder + "\\" + fileID, FileSystem.OutputDLCTempFolder + "\\" + tb_HavokHash.Text);
                     }
                     //does not exist
                     else
@@ -1452,19 +1452,19 @@ namespace TRIBUTE2
                 // is named by the SDB box text, the name the edit below reads.
                 if (cb_AddToWeaponWheel.Checked)
                 {
-                    new_mcd_id = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\ANCHORS\\Anchors.sdb");
+                    fileID = SynoLinTools.DLCnames.ConvertToFileID(new byte[] { 0, 0, 0, 0 }, input_NewPropID.Text + "\\ANCHORS\\Anchors.sdb");
 
                     //Does file exist in the loaded path?
-                    if (File.Exists(FileSystem.LoadedFileRoot + "\\" + new_mcd_id))
+                    if (File.Exists(FileSystem.LoadedFileRoot + "\\" + fileID))
                     {
                         //Make a temp file path
-                        if (!Directory.Exists(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id)))
+                        if (!Directory.Exists(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + fileID)))
                         {
-                            Directory.CreateDirectory(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + new_mcd_id));
+                            Directory.CreateDirectory(Path.GetDirectoryName(FileSystem.OutputDLCTempFolder + "\\" + fileID));
                         }
 
                         //Copy it
-                        File.Copy(FileSystem.LoadedFileRoot + "\\" + new_mcd_id, FileSystem.OutputDLCTempFolder + "\\" + input_SDBHash.Text, true);
+                        File.Copy(FileSystem.LoadedFileRoot + "\\" + fileID, FileSystem.OutputDLCTempFolder + "\\" + input_SDBHash.Text, true);
                     }
                     //does not exist
                     else
