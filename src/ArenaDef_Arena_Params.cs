@@ -12,11 +12,11 @@ internal struct ArenaDef_Arena_Params
 	private long data;
 
 	[SpecialName]
-	public unsafe static void Assign(ArenaDef_Arena_Params* A_0, ArenaDef_Arena_Params* A_1)
+	public unsafe static void Assign(ArenaDef_Arena_Params* destination, ArenaDef_Arena_Params* source)
 	{
-		if (A_0 != null)
+		if (destination != null)
 		{
-			Module1.cftu(A_0, A_1);
+			Module1.cftu(destination, source);
 		}
 	}
 }

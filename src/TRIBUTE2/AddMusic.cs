@@ -119,10 +119,10 @@ namespace TRIBUTE2
         }
 
         // Adds the entry, then orders the list by its ID compared unsigned, keeping equal IDs in order.
-        private static void AddSorted(List<FbNode> list, FbNode entry, string id)
+        private static void AddSorted(List<FbNode> list, FbNode entry, string idField)
         {
             list.Add(entry);
-            List<FbNode> sorted = list.OrderBy(n => n.Get<uint>(id)).ToList();
+            List<FbNode> sorted = list.OrderBy(n => n.Get<uint>(idField)).ToList();
             list.Clear();
             list.AddRange(sorted);
         }

@@ -94,9 +94,9 @@ namespace TRIBUTE2
                 // must select an entry again.
                 list_GFXEntries.Items.Clear();
                 list_GFXEntries.Items.Add("[UI.g packaged]");
-                foreach (var _gfxentry2 in foundNameplates)
+                foreach (var nameplate in foundNameplates)
                 {
-                    list_GFXEntries.Items.Add(_gfxentry2.name);
+                    list_GFXEntries.Items.Add(nameplate.name);
                 }
             }
         }

@@ -8,16 +8,16 @@ namespace TRIBUTE2
         /// <summary>
         /// Starts null, so any read before the first assignment returns null.
         /// </summary>
-        static string caut = null;
+        static string lastDirFT = null;
         public static string LastDirFT
         {
             set
             {
-                caut = value;
+                lastDirFT = value;
             }
             get
             {
-                return caut;
+                return lastDirFT;
             }
         }
     }
