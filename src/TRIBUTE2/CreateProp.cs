@@ -1154,14 +1154,19 @@ namespace TRIBUTE2
 
                 File.Copy(FileSystem.LoadedFileRoot + "\\" + id, FileSystem.OutputDLCTempFolder + "\\" + UnhashedName, true);
             }
+            else if (!File.Exists(FileSystem.OutputDLCTempFolder + "\\" + UnhashedName))
+            {
+                MessageBox.Show(UnhashedName + " not found in game files or temp folder! Process aborted.");
+                return;
+            }
 
             //-------
             string Config_JSFB_File = File.ReadAllText(FileSystem.OutputDLCTempFolder + "\\" + UnhashedName);
 
-            // The temp copy is read whether or not the source existed, so a file must already be
-            // at that path. Placeholders are swapped by plain string replacement, which means each
-            // token must appear exactly as written, braces included, and every occurrence is
-            // replaced.
+            // Without a source, a copy already in the temp folder is read; with neither, the run
+            // stopped above with nothing written. Placeholders are swapped by plain string
+            // replacement, which means each token must appear exactly as written, braces
+            // included, and every occurrence is replaced.
             Config_JSFB_File = Config_JSFB_File.Replace("{INST_RENDER_HASH}", input_RenderHash.Text);
 
             Config_JSFB_File = Config_JSFB_File.Replace("{INST_SDB_HASH}", input_SDBHash.Text);
