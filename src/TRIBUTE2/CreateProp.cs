@@ -1482,8 +1482,13 @@ namespace TRIBUTE2
                     //Edit SDB
                     string sdb = FileSystem.OutputDLCTempFolder + "\\" + input_SDBHash.Text;
 
-                    // Reads the temp file named by the SDB box text; File.ReadAllBytes throws if
-                    // no file by that name is in the temp folder.
+                    // Reads the temp file named by the SDB box text; with no file by that name in
+                    // the temp folder the run stops, as it does when no segment matches.
+                    if (!File.Exists(sdb))
+                    {
+                        MessageBox.Show(input_SDBHash.Text + " not found in temp folder! Process aborted.");
+                        return;
+                    }
                     byte[] bytes = File.ReadAllBytes(sdb);
 
                     int segment_to_edit = -1;
